@@ -19,6 +19,7 @@ namespace ZalveRel
         public Form1()
         {
             InitializeComponent();
+            Izgara.hepsiniBagla(this);
         }
 
         private void giris()
@@ -147,6 +148,8 @@ namespace ZalveRel
         {
             Form16 f = new Form16();           
             f.ShowDialog();      
+            lanritroDataSet1.T_Kullanici.Clear();
+            oleDbKullanici.Fill(lanritroDataSet1.T_Kullanici);
         }
 
         private void button6_Click(object sender, EventArgs e)

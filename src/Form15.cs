@@ -77,6 +77,7 @@ namespace ZalveRel
         public Form15()
         {
             InitializeComponent();
+            Izgara.hepsiniBagla(this);
         }
         #endregion
 

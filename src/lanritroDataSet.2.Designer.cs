@@ -9,8 +9,62 @@ namespace ZalveRel {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class P_ZamanlarDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
+            private global::System.Data.DataColumn columnID;
+            private global::System.Data.DataColumn columnOneri;
+            private global::System.Data.DataColumn columnY1;
+            private global::System.Data.DataColumn columnY2;
+            private global::System.Data.DataColumn columnY3;
+            private global::System.Data.DataColumn columnY4;
+            private global::System.Data.DataColumn columnY5;
+            private global::System.Data.DataColumn columnY6;
+            private global::System.Data.DataColumn columnY7;
+            private global::System.Data.DataColumn columnY8;
+            private global::System.Data.DataColumn columnY9;
+            private global::System.Data.DataColumn columnY10;
+            private global::System.Data.DataColumn columnY11;
+            private global::System.Data.DataColumn columnY12;
+            private global::System.Data.DataColumn columnY13;
+            private global::System.Data.DataColumn columnY14;
+            private global::System.Data.DataColumn columnY15;
+            private global::System.Data.DataColumn columnY16;
+            private global::System.Data.DataColumn columnY17;
+            private global::System.Data.DataColumn columnY18;
+            private global::System.Data.DataColumn columnY19;
+            private global::System.Data.DataColumn columnY20;
+            private global::System.Data.DataColumn columnY21;
+            private global::System.Data.DataColumn columnY22;
+            private global::System.Data.DataColumn columnY23;
+            private global::System.Data.DataColumn columnY24;
+            private global::System.Data.DataColumn columnY25;
+            private global::System.Data.DataColumn columnY26;
+            private global::System.Data.DataColumn columnY27;
+            private global::System.Data.DataColumn columnY28;
+            private global::System.Data.DataColumn columnY29;
+            private global::System.Data.DataColumn columnY30;
+            private global::System.Data.DataColumn columnY31;
+            private global::System.Data.DataColumn columnY32;
+            private global::System.Data.DataColumn columnY33;
+            private global::System.Data.DataColumn columnY34;
+            private global::System.Data.DataColumn columnY35;
+
+            private P_ZamanlarRowChangeEventHandler j;
+            private P_ZamanlarRowChangeEventHandler k;
+            private P_ZamanlarRowChangeEventHandler l;
+            private P_ZamanlarRowChangeEventHandler m;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public P_ZamanlarDataTable() {
+                this.TableName = "P_Zamanlar";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal P_ZamanlarDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
@@ -761,6 +815,62 @@ namespace ZalveRel {
                 this.columnAracKodu = base.Columns["AracKodu"];
                 this.columnKalemSayisi = base.Columns["KalemSayisi"];
                 this.columnParcaAdet = base.Columns["ParcaAdet"];
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnAracKodu = new global::System.Data.DataColumn("AracKodu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnAracKodu);
+                this.columnKalemSayisi = new global::System.Data.DataColumn("KalemSayisi", typeof(short), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKalemSayisi);
+                this.columnParcaAdet = new global::System.Data.DataColumn("ParcaAdet", typeof(double), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnParcaAdet);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                                this.columnAracKodu}, true));
+                this.columnAracKodu.AllowDBNull = false;
+                this.columnAracKodu.Unique = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new T_AracTipleriRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(T_AracTipleriRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.T_AracTipleriRowChanged != null)) {
+                    this.T_AracTipleriRowChanged(this, new T_AracTipleriRowChangeEvent(((T_AracTipleriRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.T_AracTipleriRowChanging != null)) {
+                    this.T_AracTipleriRowChanging(this, new T_AracTipleriRowChangeEvent(((T_AracTipleriRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.T_AracTipleriRowDeleted != null)) {
+                    this.T_AracTipleriRowDeleted(this, new T_AracTipleriRowChangeEvent(((T_AracTipleriRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.T_AracTipleriRowDeleting != null)) {
+                    this.T_AracTipleriRowDeleting(this, new T_AracTipleriRowChangeEvent(((T_AracTipleriRow)(e.Row)), e.Action));
+                }
             }
         }
     }

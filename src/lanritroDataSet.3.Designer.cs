@@ -20,6 +20,114 @@ namespace ZalveRel {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class P_ZamanlarRow : global::System.Data.DataRow {
+
+            private P_ZamanlarDataTable tableP_Zamanlar;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal P_ZamanlarRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableP_Zamanlar = ((P_ZamanlarDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableP_Zamanlar.IDColumn]));
+                }
+                set {
+                    this[this.tableP_Zamanlar.IDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Oneri {
+                get {
+                    try {
+                        return ((string)(this[this.tableP_Zamanlar.OneriColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Oneri\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.OneriColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y1 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP_Zamanlar.Y1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y1\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.Y1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y2 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP_Zamanlar.Y2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y2\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.Y2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y3 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP_Zamanlar.Y3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y3\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.Y3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y4 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP_Zamanlar.Y4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y4\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.Y4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y5 {
+                get {
+                    try {
+                        return ((double)(this[this.tableP_Zamanlar.Y5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y5\' in table \'P_Zamanlar\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableP_Zamanlar.Y5Column] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public double Y6 {

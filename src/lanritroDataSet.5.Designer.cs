@@ -7,8 +7,6 @@ namespace ZalveRel {
         ///</summary>
         public partial class T_YerlesimRow : global::System.Data.DataRow {
             
-            private T_YerlesimDataTable tableT_Yerlesim;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Lokasyon {
                 get {

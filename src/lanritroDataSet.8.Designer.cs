@@ -9,6 +9,174 @@ namespace ZalveRel {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class T_Yerlesim_11Row : global::System.Data.DataRow {
+
+            private T_Yerlesim_11DataTable tableT_Yerlesim_11;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal T_Yerlesim_11Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableT_Yerlesim_11 = ((T_Yerlesim_11DataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ID {
+                get {
+                    return ((int)(this[this.tableT_Yerlesim_11.IDColumn]));
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.IDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Lokasyon {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Yerlesim_11.LokasyonColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Lokasyon\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.LokasyonColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Donem {
+                get {
+                    try {
+                        return ((string)(this[this.tableT_Yerlesim_11.DonemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Donem\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.DonemColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y1 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y1\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y2 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y2\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y3 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y3\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y4 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y4\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y5 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y5\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y5Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y6 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y6\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y6Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y7 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y7Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y7\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y7Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public double Y8 {
+                get {
+                    try {
+                        return ((double)(this[this.tableT_Yerlesim_11.Y8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'Y8\' in table \'T_Yerlesim_11\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableT_Yerlesim_11.Y8Column] = value;
+                }
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetY1Null() {

@@ -18,8 +18,91 @@ namespace ZalveRel
         /// <summary>
         ///Represends the strongly named DataTable class.
         ///</summary>
+        [global::System.Serializable()]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_KategoriToplamDataTable : DataTable, global::System.Collections.IEnumerable
         {
+            private global::System.Data.DataColumn columnAracKodu;
+            private global::System.Data.DataColumn columnTop_B0;
+            private global::System.Data.DataColumn columnTop_B1;
+            private global::System.Data.DataColumn columnTop_B2;
+            private global::System.Data.DataColumn columnTop_U;
+            private global::System.Data.DataColumn columnTop_O;
+            private global::System.Data.DataColumn columnTop_K;
+            private global::System.Data.DataColumn columniB0;
+            private global::System.Data.DataColumn columniB1;
+            private global::System.Data.DataColumn columniB2;
+            private global::System.Data.DataColumn columniU;
+            private global::System.Data.DataColumn columniO;
+            private global::System.Data.DataColumn columniK;
+            private global::System.Data.DataColumn columnyB0;
+            private global::System.Data.DataColumn columnyB1;
+            private global::System.Data.DataColumn columnyB2;
+            private global::System.Data.DataColumn columnyU;
+            private global::System.Data.DataColumn columnyO;
+            private global::System.Data.DataColumn columnyK;
+            private global::System.Data.DataColumn columnbB0;
+            private global::System.Data.DataColumn columnbB1;
+            private global::System.Data.DataColumn columnbB2;
+            private global::System.Data.DataColumn columnbU;
+            private global::System.Data.DataColumn columnbO;
+            private global::System.Data.DataColumn columnbK;
+            private global::System.Data.DataColumn columnyAlt2;
+            private global::System.Data.DataColumn columnyAlt3;
+            private global::System.Data.DataColumn columnbAlt2;
+            private global::System.Data.DataColumn columnbAlt3;
+            private global::System.Data.DataColumn columniAlt2;
+            private global::System.Data.DataColumn columniAlt3;
+            private global::System.Data.DataColumn columnTop_B;
+            private global::System.Data.DataColumn columniB;
+            private global::System.Data.DataColumn columnyB;
+            private global::System.Data.DataColumn columnbB;
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public T_KategoriToplamDataTable()
+            {
+                this.TableName = "T_KategoriToplam";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AracKoduColumn
+            {
+                get
+                {
+                    return this.columnAracKodu;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Top_B0Column
+            {
+                get
+                {
+                    return this.columnTop_B0;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Top_B1Column
+            {
+                get
+                {
+                    return this.columnTop_B1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn Top_B2Column
+            {
+                get
+                {
+                    return this.columnTop_B2;
+                }
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public DataColumn Top_UColumn
             {
@@ -903,6 +986,58 @@ namespace ZalveRel
                 // ID is filled in automatically and is not part of the key, so two rows can only
                 // clash on Bas, never on ID.
                 this.columnID.AutoIncrement = true;
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder)
+            {
+                return new T_AlternatifToplamlarRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType()
+            {
+                return typeof(T_AlternatifToplamlarRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.T_AlternatifToplamlarRowChanged != null))
+                {
+                    this.T_AlternatifToplamlarRowChanged(this, new T_AlternatifToplamlarRowChangeEvent(((T_AlternatifToplamlarRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.T_AlternatifToplamlarRowChanging != null))
+                {
+                    this.T_AlternatifToplamlarRowChanging(this, new T_AlternatifToplamlarRowChangeEvent(((T_AlternatifToplamlarRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.T_AlternatifToplamlarRowDeleted != null))
+                {
+                    this.T_AlternatifToplamlarRowDeleted(this, new T_AlternatifToplamlarRowChangeEvent(((T_AlternatifToplamlarRow)(e.Row)), e.Action));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.T_AlternatifToplamlarRowDeleting != null))
+                {
+                    this.T_AlternatifToplamlarRowDeleting(this, new T_AlternatifToplamlarRowChangeEvent(((T_AlternatifToplamlarRow)(e.Row)), e.Action));
+                }
             }
         }
     }

@@ -1,0 +1,61 @@
+using System;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace ZalveRel
+{
+    public class Form11 : Form
+    {
+        public string login;
+
+        public Form11()
+        {
+            InitializeComponent();
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            button10 = new Button();
+            SuspendLayout();
+            // 
+            // button10
+            // 
+            button10.Location = new Point(12, 160);
+            button10.Name = "button10";
+            button10.Size = new Size(260, 30);
+            button10.Text = "KAPAT";
+            button10.Click += new EventHandler(button10_Click);
+            // 
+            // Form11
+            // 
+            AutoScaleDimensions = new SizeF(6F, 13F);
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(284, 202);
+            ControlBox = false;
+            Controls.Add(button10);
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            Name = "Form11";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "03H";
+            ResumeLayout(false);
+        }
+
+        private Button button10;
+    }
+}
