@@ -28,7 +28,7 @@ namespace ZalveRel
                 dataGridView17.Rows[10].Cells[1].Value = label28.Text;
                 dataGridView17.Rows[11].Cells[1].Value = label20.Text;
                 dataGridView17.Rows[12].Cells[1].Value = label12.Text;
-                dataGridView17.Rows[13].Cells[1].Value = label74.Text;
+                dataGridView17.Rows[13].Cells[1].Value = label174.Text;
                 dataGridView17.Rows[14].Cells[1].Value = "Kullanılan Hücre: " + label48.Text;
                 dataGridView17.Rows[14].Cells[2].Value = "Boş Kalan Hücre: " + label39.Text;
                 dataGridView17.Rows[14].Cells[3].Value = "Kullanım Yüzdesi: " + label36.Text;

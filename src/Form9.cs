@@ -12,6 +12,7 @@ namespace ZalveRel
         public Form9()
         {
             InitializeComponent();
+            Izgara.hepsiniBagla(this);
         }
         /// <summary>
         /// Sums column x over every row except the last. The last row is skipped because it is the
@@ -382,16 +383,16 @@ namespace ZalveRel
                     top = Convert.ToInt32(dataGridView5.Rows[0].Cells[18].Value.ToString());
                 else top = Convert.ToInt32(dataGridView5.Rows[0].Cells[i + 13].Value.ToString());
                 // The sepet cell in dataGridView6 row 0 is chosen per category. Category 0 uses
-                // cell 1, categories 1 and 2 use cell 2, category 3 uses cell 4, and categories 4
-                // to 6 use cell 3.
+                // cell 1, categories 1 and 2 use cell 2, category 3 uses cell 3, and categories 4
+                // to 6 use cell 4.
                 if (i == 0)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[1].Value.ToString());
                 else if (i == 1 || i == 2)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[2].Value.ToString());
                 else if (i == 3)
-                    sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[4].Value.ToString());
-                else if (i == 4 || i == 5 || i == 6)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[3].Value.ToString());
+                else if (i == 4 || i == 5 || i == 6)
+                    sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[4].Value.ToString());
                 // Both factors are cast to double before dividing, so lengths below one metre keep
                 // their fraction instead of truncating to 0.
                 double uzun = (double)top * (double)sepet / 100;
