@@ -13,6 +13,14 @@ namespace ZalveRel
             InitializeComponent();
         }
 
+        // Lokasyon Önerileri
+        private void button1_Click(object sender, EventArgs e)
+        {
+            Form4 f = new Form4();
+            f.login = login;
+            f.ShowDialog();
+        }
+
         private void button10_Click(object sender, EventArgs e)
         {
             Close();
@@ -31,8 +39,17 @@ namespace ZalveRel
 
         private void InitializeComponent()
         {
+            button1 = new Button();
             button10 = new Button();
             SuspendLayout();
+            // 
+            // button1
+            // 
+            button1.Location = new Point(12, 12);
+            button1.Name = "button1";
+            button1.Size = new Size(260, 30);
+            button1.Text = "Lokasyon Önerileri";
+            button1.Click += new EventHandler(button1_Click);
             // 
             // button10
             // 
@@ -48,6 +65,7 @@ namespace ZalveRel
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(284, 202);
             ControlBox = false;
+            Controls.Add(button1);
             Controls.Add(button10);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Name = "Form11";
@@ -56,6 +74,7 @@ namespace ZalveRel
             ResumeLayout(false);
         }
 
+        private Button button1;
         private Button button10;
     }
 }

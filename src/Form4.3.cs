@@ -44,7 +44,7 @@ namespace ZalveRel
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
                     // When RowCount is one or less the body does not run, so a column with no
                     // matching slot passes through its block with no write.
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         // The new value is written as a string, in the same form as the quoted
                         // literals the Sutun filters compare against.
@@ -55,28 +55,28 @@ namespace ZalveRel
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "34";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "35";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "36";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "37";
                         this.Validate();
@@ -85,28 +85,28 @@ namespace ZalveRel
                     // From 29 the step becomes minus five. Column 29 takes 24, the value the first
                     // block of this branch moved slots away from, so 29..37 map to 24..32.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "24";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "25";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "26";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "27";
                         this.Validate();
@@ -116,35 +116,35 @@ namespace ZalveRel
                     // first five blocks wrote. Each filter matches the data as committed at this
                     // point, not as it stood on entry. Keep the blocks in this order when editing.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "28";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "29";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "30";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "31";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "37");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         // Column 37 is the highest value this method filters on or writes, and
                         // only this branch touches it.
@@ -166,7 +166,7 @@ namespace ZalveRel
                     // 25..28. The tie branch for a72 == a78 < a74 further down applies this same
                     // map block for block, so the two must be changed together.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         // Example: a slot at 20 is given 33, which is 20 + 13. The next three
                         // blocks follow the same step for 21..23.
@@ -175,21 +175,21 @@ namespace ZalveRel
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "34";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "35";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "36";
                         this.Validate();
@@ -198,35 +198,35 @@ namespace ZalveRel
                     // Column 24 takes 20, the column the first block of this branch moved slots
                     // away from. Columns 25..28 follow with 21..24.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "20";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "21";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "22";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "23";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "24";
                         this.Validate();
@@ -236,28 +236,28 @@ namespace ZalveRel
                     // written as 33..36, and each filter reads the data as committed so far, so
                     // they must stay after those blocks.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "25";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "26";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "27";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "28";
                         this.Validate();
@@ -270,28 +270,28 @@ namespace ZalveRel
                     // 29..36 are renumbered, each down by four: 29 becomes 25, through 36 becoming
                     // 32. The tie branch for a74 == a78 > a72 applies the same map.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "33";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "34";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "35";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "36";
                         this.Validate();
@@ -301,63 +301,63 @@ namespace ZalveRel
                     // this sub-branch every column from 24 through 36 therefore moves down by
                     // four.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "20";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "21";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "22";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "23";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "24";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "25";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "26";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "27";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "28";
                         this.Validate();
@@ -366,28 +366,28 @@ namespace ZalveRel
                     // Columns 33..36 are filtered after the first four blocks wrote into that
                     // range. Moving these blocks earlier changes which slots they match.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "29";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "30";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "31";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "32";
                         this.Validate();
@@ -404,28 +404,28 @@ namespace ZalveRel
                     // This sub-branch covers a78 > a74 > a72. Columns 24..28 are never filtered,
                     // so slots there keep their values. Columns 33..36 fall by four to 29..32.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "33";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "34";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "35";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "36";
                         this.Validate();
@@ -434,28 +434,28 @@ namespace ZalveRel
                     // Filtering jumps from 23 to 29. Column 29 takes 20, so 29..32 drop by nine to
                     // 20..23.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "20";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "21";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "22";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "23";
                         this.Validate();
@@ -464,28 +464,28 @@ namespace ZalveRel
                     // These four blocks match 33..36 as committed after the first four blocks
                     // wrote into that range, so they must keep their place after those blocks.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "29";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "30";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "31";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "32";
                         this.Validate();
@@ -499,56 +499,56 @@ namespace ZalveRel
                     // The tie branches for a72 == a74 < a78 and a72 == a78 > a74 below repeat this
                     // map block for block.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "33";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "34";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "35";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "36";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "20";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "21";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "22";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "23";
                         this.Validate();
@@ -559,28 +559,28 @@ namespace ZalveRel
                     // had just given 28 and move them on to 32. Running descending means the 28
                     // block runs before anything in this branch is written as 28.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "32";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "31";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "30";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         // Column 25 takes 29 only after the 29 filter above has run, so those
                         // slots are not matched by it again.
@@ -589,7 +589,7 @@ namespace ZalveRel
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "28";
                         this.Validate();
@@ -599,28 +599,28 @@ namespace ZalveRel
                     // already run in this branch, so no later block here matches the values they
                     // write.
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "24";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "25";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "26";
                         this.Validate();
                         this.Lokasyon.EndEdit();
                     }
                     Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                    for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                    for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                     {
                         dataGridView2.CurrentRow.Cells[4].Value = "27";
                         this.Validate();
@@ -642,28 +642,28 @@ namespace ZalveRel
                 // For a72 == a74 < a78 this uses the same map, in the same block order, as the a78
                 // > a72 > a74 branch. Columns 24..28 rise by four and 33..36 fall by nine.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "33";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "34";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "35";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "36";
                     this.Validate();
@@ -671,28 +671,28 @@ namespace ZalveRel
                 }
                 // Column 29 takes 20 and 29..32 drop by nine, as in the a78-largest branches.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "20";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "21";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "22";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "23";
                     this.Validate();
@@ -701,35 +701,35 @@ namespace ZalveRel
                 // This is the same descending run as in the a78 > a72 > a74 branch, for the same
                 // reason: nothing is written as 28 before the 28 filter runs.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "32";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "31";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "30";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "29";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "28";
                     this.Validate();
@@ -737,28 +737,28 @@ namespace ZalveRel
                 }
                 // These four blocks write 24..27, whose filters have already run in this branch.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "24";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "25";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "26";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "27";
                     this.Validate();
@@ -770,56 +770,56 @@ namespace ZalveRel
                 // For a72 == a78 > a74 this is again the a78 > a72 > a74 map. Three branches carry
                 // identical block lists, so a change to this mapping has to be made in all three.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "33";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "34";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "35";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "36";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "20";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "21";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "22";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "23";
                     this.Validate();
@@ -828,63 +828,63 @@ namespace ZalveRel
                 // This is the descending run again. Keep 28 first so that slots written as 28 are
                 // not filtered a second time.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "32";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "31";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "30";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "29";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "28";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "24";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "25";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "26";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "27";
                     this.Validate();
@@ -896,63 +896,63 @@ namespace ZalveRel
                 // For a72 == a78 < a74 this uses the same map as a74 > a72 > a78. Columns 29..32
                 // are never filtered and keep their values.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "33";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "34";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "35";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "36";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "20";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "21";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "22";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "23";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "24";
                     this.Validate();
@@ -961,28 +961,28 @@ namespace ZalveRel
                 // Columns 33..36 fall by eight to 25..28, and they must come after the blocks that
                 // wrote 33..36.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "25";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "26";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "27";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "28";
                     this.Validate();
@@ -994,63 +994,63 @@ namespace ZalveRel
                 // For a74 == a78 > a72 this uses the same map as a74 > a78 > a72. Columns 20..23
                 // rise by thirteen, and every column from 24 through 36 falls by four.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "20");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "33";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "21");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "34";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "22");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "35";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "23");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "36";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "24");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "20";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "25");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "21";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "26");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "22";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "27");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "23";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "28");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "24";
                     this.Validate();
@@ -1059,56 +1059,56 @@ namespace ZalveRel
                 // Example: a slot at 29 is given 25. The blocks for 30..36 keep the same
                 // minus-four step.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "29");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "25";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "30");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "26";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "31");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "27";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "32");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "28";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "33");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "29";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "34");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "30";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "35");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "31";
                     this.Validate();
                     this.Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "10", "36");
-                for (int i1 = 0; i1 < dataGridView2.RowCount - 1; ++i1)
+                for (int i1 = 0, n1 = dataGridView2.RowCount - 1; i1 < n1; ++i1)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "32";
                     this.Validate();

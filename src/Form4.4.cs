@@ -31,7 +31,7 @@ namespace ZalveRel
                 // Each edit moves CurrentRow out of the filter once it is committed, and the next
                 // matching row becomes current. That is why the loop always writes CurrentRow and
                 // never indexes by i.
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     // Columns 08 to 11 are parked in 23 to 26 first, which empties them before 07
                     // to 01 are shifted into their places.
@@ -39,19 +39,19 @@ namespace ZalveRel
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "09");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "24";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "10");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "25";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "11");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "26";
                     this.Validate(); Lokasyon.EndEdit();
@@ -60,43 +60,43 @@ namespace ZalveRel
                 // has already had its own filter pass, so a row that has been shifted is never
                 // picked up a second time.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "07");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "11";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "06");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "10";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "05");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "09";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "04");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "08";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "03");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "07";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "02");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "06";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "01");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "05";
                     this.Validate(); Lokasyon.EndEdit();
@@ -106,25 +106,25 @@ namespace ZalveRel
                 // become 01 to 04, 01 to 07 become 05 to 11, and any rows already in 23 to 26 also
                 // go to 01 to 04.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "23");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "01";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "24");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "02";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "25");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "03";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "13", "26");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "04";
                     this.Validate(); Lokasyon.EndEdit();
@@ -138,67 +138,67 @@ namespace ZalveRel
                 // shift up by one, in descending order, so each target column is already empty
                 // when rows arrive.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "22");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "23";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "21");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "22";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "20");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "21";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "19");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "20";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "18");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "19";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "17");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "18";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "16");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "17";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "15");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "16";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "14");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "15";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "13");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "14";
                     this.Validate(); Lokasyon.EndEdit();
                 }
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "12");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "13";
                     this.Validate(); Lokasyon.EndEdit();
@@ -207,7 +207,7 @@ namespace ZalveRel
                 // effect for rack 15: 12 to 21 become 13 to 22, and 22 (together with anything
                 // already in 23) wraps round to 12.
                 Lokasyon.Filter = string.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}' AND Sutun = '{3}'", oneri, "03H", "15", "23");
-                for (int i = 0; i < dataGridView2.RowCount - 1; i++)
+                for (int i = 0, n = dataGridView2.RowCount - 1; i < n; i++)
                 {
                     dataGridView2.CurrentRow.Cells[4].Value = "12";
                     this.Validate(); Lokasyon.EndEdit();

@@ -441,6 +441,7 @@ namespace ZalveRel
                         // so Ambar and later edits work on this proposal only.
                         Lokasyon.Filter = String.Format("Lokasyon = '{0}'", oneri.Replace("'", "''"));
                         Ambar();
+                        Oneriler.EndEdit();
 
                         label1.Text = simdi + " tarihinde oluşturulmuş " + oneri + " isimli yerleşim planı";
                     }

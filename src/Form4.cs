@@ -14,6 +14,7 @@ namespace ZalveRel
         public Form4()
         {
             InitializeComponent();
+            Izgara.hepsiniBagla(this);
         }
         public string login;
         string donem, oneri, yerlesim, simdi;
@@ -193,8 +194,7 @@ namespace ZalveRel
             // The count skips the last grid row, on the assumption that it is the empty new-row
             // placeholder. With 41 visible rows, 40 parts are compared, and label8 shows 40.
             toplam = dataGridView2.RowCount - 1;
-            // degisen and sabit are not reset here, so each call adds to the totals left by the
-            // previous call.
+            degisen = 0; sabit = 0;
             for (int i = 0; i < toplam; i++)
             {
                 string s1 = dataGridView2.Rows[i].Cells[1].Value.ToString();
@@ -245,6 +245,7 @@ namespace ZalveRel
                 dataGridView2.CurrentRow.Cells[5].Value = s5;
                 dataGridView2.CurrentRow.Cells[6].Value = s6;
             }
+            Lokasyon.EndEdit();
         }
         /// <summary>
         /// Loads one number per vehicle code for the selected period. The number is the production

@@ -6,7 +6,7 @@ namespace ZalveRel
 {
     // Mono 6.8's DataGridView mishandles a BindingSource (phantom rows from the "*" placeholder,
     // RowCount stuck at 1, AddNew leaving CurrentRow behind), and its ComboBox loses the selection
-    // on a list reset (a second Fill); this keeps both behaving as on .NET.
+    // on a list reset (a second Fill) or an added row; this keeps both behaving as on .NET.
     static class Izgara
     {
         public static void hepsiniBagla(Control ust)
@@ -22,7 +22,7 @@ namespace ZalveRel
                     BindingSource bs = (BindingSource)k.DataSource;
                     bs.ListChanged += (s, e) =>
                     {
-                        if (e.ListChangedType == ListChangedType.Reset && k.SelectedIndex != bs.Position)
+                        if ((e.ListChangedType == ListChangedType.Reset || e.ListChangedType == ListChangedType.ItemAdded) && k.SelectedIndex != bs.Position)
                             k.SelectedIndex = bs.Position;
                     };
                 }

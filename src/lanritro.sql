@@ -317,3 +317,4 @@ INSERT INTO T_AlternatifToplamlar (Bas, ID) VALUES ('4. Alternatif - Toplam', 26
 -- ==================================================================================================
 
 CREATE VIEW T_Formlar1 AS SELECT T_Loglar.ID, T_Loglar.Form, T_Loglar.Kullanici, T_Loglar.Tarih, T_Loglar.Islem, T_Formlar.Ad FROM T_Formlar INNER JOIN T_Loglar ON T_Formlar.Form = T_Loglar.Form;
+CREATE VIEW T_Uretim AS SELECT T_MalzemeToplam.ParcaKodu AS ParcaKodu, T_MalzemeToplam.Donem AS Donem, T_MalzemeBilgileri.Aciklama AS Aciklama, T_MalzemeToplam.ToplamMiktar AS ToplamMiktar, T_MalzemeToplam.ToplemOnem AS ToplemOnem, T_MalzemeBilgileri.KullanilanArac AS KullanilanArac, T_Kategori.Kategori AS Kategori, T_MalzemeBilgileri.Ekstra AS Ekstra, T_MalzemeBilgileri.Hucre AS Hucre FROM (T_MalzemeToplam LEFT JOIN T_MalzemeBilgileri ON T_MalzemeToplam.ParcaKodu = T_MalzemeBilgileri.ParcaKodu) LEFT JOIN T_Kategori ON T_MalzemeToplam.ParcaKodu = T_Kategori.ParcaKodu;
