@@ -21,6 +21,14 @@ namespace ZalveRel
             f.ShowDialog();
         }
 
+        // İhtiyaç ve Yerleşim Hesabı
+        private void button2_Click(object sender, EventArgs e)
+        {
+            Form6 f = new Form6();
+            f.login = login;
+            f.ShowDialog();
+        }
+
         private void button10_Click(object sender, EventArgs e)
         {
             Close();
@@ -40,6 +48,7 @@ namespace ZalveRel
         private void InitializeComponent()
         {
             button1 = new Button();
+            button2 = new Button();
             button10 = new Button();
             SuspendLayout();
             // 
@@ -50,6 +59,14 @@ namespace ZalveRel
             button1.Size = new Size(260, 30);
             button1.Text = "Lokasyon Önerileri";
             button1.Click += new EventHandler(button1_Click);
+            // 
+            // button2
+            // 
+            button2.Location = new Point(12, 48);
+            button2.Name = "button2";
+            button2.Size = new Size(260, 30);
+            button2.Text = "İhtiyaç ve Yerleşim Hesabı";
+            button2.Click += new EventHandler(button2_Click);
             // 
             // button10
             // 
@@ -66,6 +83,7 @@ namespace ZalveRel
             ClientSize = new Size(284, 202);
             ControlBox = false;
             Controls.Add(button1);
+            Controls.Add(button2);
             Controls.Add(button10);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Name = "Form11";
@@ -75,6 +93,7 @@ namespace ZalveRel
         }
 
         private Button button1;
+        private Button button2;
         private Button button10;
     }
 }

@@ -131,69 +131,69 @@ CREATE TABLE T_Alternatifler (
 
 CREATE TABLE T_KatToplamlar (
     AracKodu TEXT NOT NULL PRIMARY KEY,
-    Top_B0 SMALLINT,
-    Top_B1 SMALLINT,
-    Top_B2 SMALLINT,
-    Top_U SMALLINT,
-    Top_O SMALLINT,
-    Top_K SMALLINT,
-    iB0 SMALLINT,
-    iB1 SMALLINT,
-    iB2 SMALLINT,
-    iU SMALLINT,
-    iO SMALLINT,
-    iK SMALLINT,
-    yB0 SMALLINT,
-    yB1 SMALLINT,
-    yB2 SMALLINT,
-    yU SMALLINT,
-    yO SMALLINT,
-    yK SMALLINT,
-    yAlt2 SMALLINT,
-    yAlt3 SMALLINT,
-    iAlt2 SMALLINT,
-    iAlt3 SMALLINT,
-    Top_B SMALLINT,
-    iB SMALLINT,
-    yB SMALLINT
+    Top_B0 SMALLINT DEFAULT 0,
+    Top_B1 SMALLINT DEFAULT 0,
+    Top_B2 SMALLINT DEFAULT 0,
+    Top_U SMALLINT DEFAULT 0,
+    Top_O SMALLINT DEFAULT 0,
+    Top_K SMALLINT DEFAULT 0,
+    iB0 SMALLINT DEFAULT 0,
+    iB1 SMALLINT DEFAULT 0,
+    iB2 SMALLINT DEFAULT 0,
+    iU SMALLINT DEFAULT 0,
+    iO SMALLINT DEFAULT 0,
+    iK SMALLINT DEFAULT 0,
+    yB0 SMALLINT DEFAULT 0,
+    yB1 SMALLINT DEFAULT 0,
+    yB2 SMALLINT DEFAULT 0,
+    yU SMALLINT DEFAULT 0,
+    yO SMALLINT DEFAULT 0,
+    yK SMALLINT DEFAULT 0,
+    yAlt2 SMALLINT DEFAULT 0,
+    yAlt3 SMALLINT DEFAULT 0,
+    iAlt2 SMALLINT DEFAULT 0,
+    iAlt3 SMALLINT DEFAULT 0,
+    Top_B SMALLINT DEFAULT 0,
+    iB SMALLINT DEFAULT 0,
+    yB SMALLINT DEFAULT 0
 );
 
 CREATE TABLE T_KategoriToplam (
     AracKodu TEXT NOT NULL PRIMARY KEY,
-    Top_B0 SMALLINT,
-    Top_B1 SMALLINT,
-    Top_B2 SMALLINT,
-    Top_U SMALLINT,
-    Top_O SMALLINT,
-    Top_K SMALLINT,
-    iB0 SMALLINT,
-    iB1 SMALLINT,
-    iB2 SMALLINT,
-    iU SMALLINT,
-    iO SMALLINT,
-    iK SMALLINT,
-    yB0 SMALLINT,
-    yB1 SMALLINT,
-    yB2 SMALLINT,
-    yU SMALLINT,
-    yO SMALLINT,
-    yK SMALLINT,
-    bB0 SMALLINT,
-    bB1 SMALLINT,
-    bB2 SMALLINT,
-    bU SMALLINT,
-    bO SMALLINT,
-    bK SMALLINT,
-    yAlt2 SMALLINT,
-    yAlt3 SMALLINT,
-    bAlt2 SMALLINT,
-    bAlt3 SMALLINT,
-    iAlt2 SMALLINT,
-    iAlt3 SMALLINT,
-    Top_B SMALLINT,
-    iB SMALLINT,
-    yB SMALLINT,
-    bB SMALLINT
+    Top_B0 SMALLINT DEFAULT 0,
+    Top_B1 SMALLINT DEFAULT 0,
+    Top_B2 SMALLINT DEFAULT 0,
+    Top_U SMALLINT DEFAULT 0,
+    Top_O SMALLINT DEFAULT 0,
+    Top_K SMALLINT DEFAULT 0,
+    iB0 SMALLINT DEFAULT 0,
+    iB1 SMALLINT DEFAULT 0,
+    iB2 SMALLINT DEFAULT 0,
+    iU SMALLINT DEFAULT 0,
+    iO SMALLINT DEFAULT 0,
+    iK SMALLINT DEFAULT 0,
+    yB0 SMALLINT DEFAULT 0,
+    yB1 SMALLINT DEFAULT 0,
+    yB2 SMALLINT DEFAULT 0,
+    yU SMALLINT DEFAULT 0,
+    yO SMALLINT DEFAULT 0,
+    yK SMALLINT DEFAULT 0,
+    bB0 SMALLINT DEFAULT 0,
+    bB1 SMALLINT DEFAULT 0,
+    bB2 SMALLINT DEFAULT 0,
+    bU SMALLINT DEFAULT 0,
+    bO SMALLINT DEFAULT 0,
+    bK SMALLINT DEFAULT 0,
+    yAlt2 SMALLINT DEFAULT 0,
+    yAlt3 SMALLINT DEFAULT 0,
+    bAlt2 SMALLINT DEFAULT 0,
+    bAlt3 SMALLINT DEFAULT 0,
+    iAlt2 SMALLINT DEFAULT 0,
+    iAlt3 SMALLINT DEFAULT 0,
+    Top_B SMALLINT DEFAULT 0,
+    iB SMALLINT DEFAULT 0,
+    yB SMALLINT DEFAULT 0,
+    bB SMALLINT DEFAULT 0
 );
 
 CREATE TABLE T_AlternatifToplamlar (
@@ -278,6 +278,7 @@ INSERT INTO T_Formlar (Form, Ad) VALUES (4, 'Lokasyon Önerileri');
 INSERT INTO T_Formlar (Form, Ad) VALUES (6, 'İhtiyaç ve Yerleşim Hesabı');
 INSERT INTO T_Formlar (Form, Ad) VALUES (9, 'Yerleşim Özeti');
 INSERT INTO T_Formlar (Form, Ad) VALUES (12, 'Yerleşim Görünümü');
+INSERT INTO T_KatToplamlar (AracKodu) VALUES ('Toplam');
 
 INSERT INTO P_Tercih (Tercih) VALUES ('Miktar');
 INSERT INTO P_Tercih (Tercih) VALUES ('Önem');
@@ -318,3 +319,7 @@ INSERT INTO T_AlternatifToplamlar (Bas, ID) VALUES ('4. Alternatif - Toplam', 26
 
 CREATE VIEW T_Formlar1 AS SELECT T_Loglar.ID, T_Loglar.Form, T_Loglar.Kullanici, T_Loglar.Tarih, T_Loglar.Islem, T_Formlar.Ad FROM T_Formlar INNER JOIN T_Loglar ON T_Formlar.Form = T_Loglar.Form;
 CREATE VIEW T_Uretim AS SELECT T_MalzemeToplam.ParcaKodu AS ParcaKodu, T_MalzemeToplam.Donem AS Donem, T_MalzemeBilgileri.Aciklama AS Aciklama, T_MalzemeToplam.ToplamMiktar AS ToplamMiktar, T_MalzemeToplam.ToplemOnem AS ToplemOnem, T_MalzemeBilgileri.KullanilanArac AS KullanilanArac, T_Kategori.Kategori AS Kategori, T_MalzemeBilgileri.Ekstra AS Ekstra, T_MalzemeBilgileri.Hucre AS Hucre FROM (T_MalzemeToplam LEFT JOIN T_MalzemeBilgileri ON T_MalzemeToplam.ParcaKodu = T_MalzemeBilgileri.ParcaKodu) LEFT JOIN T_Kategori ON T_MalzemeToplam.ParcaKodu = T_Kategori.ParcaKodu;
+CREATE VIEW T_Kategori1 AS SELECT T_UrunAgaci.AracKodu, T_UrunAgaci.ParcaKodu, T_UrunAgaci.IsMerkezi, T_Kategori.Kategori, T_MalzemeBilgileri.KullanilanArac FROM (T_UrunAgaci INNER JOIN T_Kategori ON T_UrunAgaci.ParcaKodu = T_Kategori.ParcaKodu) INNER JOIN T_MalzemeBilgileri ON T_UrunAgaci.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_UrunAgaci.IsMerkezi BETWEEN 'A01' AND 'A07';
+CREATE VIEW T_AnaTablo AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori IN ('B0', 'B1', 'B2');
+CREATE VIEW T_AnaTablo2 AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori = 'U';
+CREATE VIEW T_AnaTablo3 AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori IN ('B', 'O', 'K');

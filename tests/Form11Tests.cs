@@ -22,5 +22,12 @@ namespace ZalveRel.Tests
             var f = Assert.IsType<Form4>(Ac("button1"));
             Assert.Equal("Admin", f.login);
         }
+
+        [Fact]
+        public void IhtiyacVeYerlesimHesabiGirisAdiylaAcilir()
+        {
+            var f = Assert.IsType<Form6>(Ac("button2"));
+            Assert.Equal("Admin", f.login);
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace ZalveRel.Tests
         const string Veri =
             "INSERT INTO P_Raflar VALUES ('03H', 4, 5, 6, 3, 10);" +
             "INSERT INTO P_Sepetler (ID, Buyuk, Orta, MaviKova, Uzun) VALUES ('03H', 40, 30, 25, 50);" +
-            "INSERT INTO T_KatToplamlar (AracKodu, yB0, yB1, yB2, yU, yO, yK, yAlt2, yAlt3, iAlt2, iAlt3, yB) VALUES ('Toplam', 3, 3, 2, 2, 2, 2, 5, 5, 21, 43, 3);" +
+            "INSERT OR REPLACE INTO T_KatToplamlar (AracKodu, yB0, yB1, yB2, yU, yO, yK, yAlt2, yAlt3, iAlt2, iAlt3, yB) VALUES ('Toplam', 3, 3, 2, 2, 2, 2, 5, 5, 21, 43, 3);" +
             "INSERT INTO T_KategoriToplam (AracKodu, iB0, iB1, iB2, iU, iB, iO, iK, yB0, yB1, yB2, yU, yB, yO, yK, yAlt2, yAlt3, iAlt2, iAlt3)" +
             " VALUES ('A1', 7, 8, 5, 2, 12, 9, 4, 2, 2, 1, 1, 2, 1, 1, 3, 3, 13, 25);" +
             "INSERT INTO T_KategoriToplam (AracKodu, iB0, iB1, iB2, iU, iB, iO, iK, yB0, yB1, yB2, yU, yB, yO, yK, yAlt2, yAlt3, iAlt2, iAlt3)" +
