@@ -29,6 +29,14 @@ namespace ZalveRel
             f.ShowDialog();
         }
 
+        // Yerleşim Görünümü
+        private void button3_Click(object sender, EventArgs e)
+        {
+            Form12 f = new Form12();
+            f.login = login;
+            f.ShowDialog();
+        }
+
         private void button10_Click(object sender, EventArgs e)
         {
             Close();
@@ -49,6 +57,7 @@ namespace ZalveRel
         {
             button1 = new Button();
             button2 = new Button();
+            button3 = new Button();
             button10 = new Button();
             SuspendLayout();
             // 
@@ -68,6 +77,14 @@ namespace ZalveRel
             button2.Text = "İhtiyaç ve Yerleşim Hesabı";
             button2.Click += new EventHandler(button2_Click);
             // 
+            // button3
+            // 
+            button3.Location = new Point(12, 84);
+            button3.Name = "button3";
+            button3.Size = new Size(260, 30);
+            button3.Text = "Yerleşim Görünümü";
+            button3.Click += new EventHandler(button3_Click);
+            // 
             // button10
             // 
             button10.Location = new Point(12, 160);
@@ -84,6 +101,7 @@ namespace ZalveRel
             ControlBox = false;
             Controls.Add(button1);
             Controls.Add(button2);
+            Controls.Add(button3);
             Controls.Add(button10);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             Name = "Form11";
@@ -94,6 +112,7 @@ namespace ZalveRel
 
         private Button button1;
         private Button button2;
+        private Button button3;
         private Button button10;
     }
 }

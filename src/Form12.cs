@@ -18,6 +18,7 @@ namespace ZalveRel
         public Form12()
         {
             InitializeComponent();
+            Izgara.hepsiniBagla(this);
         }
         /// <summary>
         /// Sums column x over every row of dataGridView12 except the last. That last row is skipped
@@ -86,6 +87,13 @@ namespace ZalveRel
                 this.Yerlesim_14.AddNew();
                 dataGridView4.CurrentRow.Cells[0].Value = oneri_adi;
                 dataGridView4.CurrentRow.Cells[1].Value = donem;
+
+                // Ends the last AddNew of each table, so no pending row outlives this pair.
+                this.Yerlesim_10.EndEdit();
+                this.Yerlesim_11.EndEdit();
+                this.Yerlesim_12.EndEdit();
+                this.Yerlesim_13.EndEdit();
+                this.Yerlesim_14.EndEdit();
         }
 
         /// <summary>
@@ -280,6 +288,7 @@ namespace ZalveRel
         private void comboBox2_SelectedValueChanged(object sender, EventArgs e)
         {
             oneri_adi = comboBox2.SelectedValue.ToString();
+            tarih = ((DataRowView)comboBox2.SelectedItem)["Tarih"].ToString();
             label2.Text = donem + " | " + oneri_adi + " | " + tarih;
         }
 
@@ -559,6 +568,19 @@ namespace ZalveRel
             this.Validate();
             this.Yerlesim_14.EndEdit();
             this.oleDbYerlesim_14.Update(this.lanritroDataSet1.T_Yerlesim_14);
+
+            // Rows just inserted keep their temporary IDs. Reloading gives them the
+            // database's, so the next save can update them.
+            this.lanritroDataSet1.T_Yerlesim_10.Clear();
+            this.oleDbYerlesim_10.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_10);
+            this.lanritroDataSet1.T_Yerlesim_11.Clear();
+            this.oleDbYerlesim_11.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_11);
+            this.lanritroDataSet1.T_Yerlesim_12.Clear();
+            this.oleDbYerlesim_12.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_12);
+            this.lanritroDataSet1.T_Yerlesim_13.Clear();
+            this.oleDbYerlesim_13.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_13);
+            this.lanritroDataSet1.T_Yerlesim_14.Clear();
+            this.oleDbYerlesim_14.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_14);
 
             // log tamamla
             dataGridView6.Rows[0].Cells[3].Value = System.DateTime.Now.ToString();

@@ -323,3 +323,21 @@ CREATE VIEW T_Kategori1 AS SELECT T_UrunAgaci.AracKodu, T_UrunAgaci.ParcaKodu, T
 CREATE VIEW T_AnaTablo AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori IN ('B0', 'B1', 'B2');
 CREATE VIEW T_AnaTablo2 AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori = 'U';
 CREATE VIEW T_AnaTablo3 AS SELECT T_Kategori.ParcaKodu, T_Kategori.Kategori, T_MalzemeBilgileri.Aciklama FROM T_Kategori INNER JOIN T_MalzemeBilgileri ON T_Kategori.ParcaKodu = T_MalzemeBilgileri.ParcaKodu WHERE T_Kategori.Kategori IN ('B', 'O', 'K');
+-- Form12: T_Yerlestir lists the parts each layout places, with their usage per period. T_Goster
+-- adds the part's description. Expr1 is the location code Sira.Sutun.Raf.
+CREATE VIEW T_Yerlestir AS
+SELECT T_MalzemeLokasyon.ID AS ID, T_MalzemeLokasyon.Lokasyon AS Lokasyon, T_MalzemeLokasyon.Ambar AS Ambar,
+       T_MalzemeLokasyon.Sira AS Sira, T_MalzemeLokasyon.Sutun AS Sutun, T_MalzemeLokasyon.Raf AS Raf,
+       T_MalzemeToplam.Donem AS Donem, T_MalzemeToplam.ToplamMiktar AS ToplamMiktar, T_MalzemeToplam.ToplemOnem AS ToplemOnem,
+       T_MalzemeLokasyon.Ekstra AS Ekstra, T_MalzemeLokasyon.ParcaKodu AS ParcaKodu
+FROM T_MalzemeLokasyon INNER JOIN T_MalzemeToplam ON T_MalzemeLokasyon.ParcaKodu = T_MalzemeToplam.ParcaKodu;
+
+CREATE VIEW T_Goster AS
+SELECT T_MalzemeLokasyon.ID AS ID, T_MalzemeLokasyon.Lokasyon AS Lokasyon, T_MalzemeLokasyon.Ambar AS Ambar,
+       T_MalzemeLokasyon.Sira AS Sira, T_MalzemeLokasyon.Sutun AS Sutun, T_MalzemeLokasyon.Raf AS Raf,
+       T_MalzemeToplam.Donem AS Donem, T_MalzemeToplam.ToplamMiktar AS ToplamMiktar, T_MalzemeToplam.ToplemOnem AS ToplemOnem,
+       T_MalzemeLokasyon.ParcaKodu AS ParcaKodu, T_MalzemeLokasyon.Ekstra AS Ekstra,
+       T_MalzemeBilgileri.Aciklama AS Aciklama, T_MalzemeBilgileri.Hucre AS Hucre,
+       T_MalzemeLokasyon.Sira || '.' || T_MalzemeLokasyon.Sutun || '.' || T_MalzemeLokasyon.Raf AS Expr1
+FROM (T_MalzemeLokasyon INNER JOIN T_MalzemeToplam ON T_MalzemeLokasyon.ParcaKodu = T_MalzemeToplam.ParcaKodu)
+     LEFT JOIN T_MalzemeBilgileri ON T_MalzemeLokasyon.ParcaKodu = T_MalzemeBilgileri.ParcaKodu;

@@ -29,5 +29,12 @@ namespace ZalveRel.Tests
             var f = Assert.IsType<Form6>(Ac("button2"));
             Assert.Equal("Admin", f.login);
         }
+
+        [Fact]
+        public void YerlesimGorunumuGirisAdiylaAcilir()
+        {
+            var f = Assert.IsType<Form12>(Ac("button3"));
+            Assert.Equal("Admin", f.login);
+        }
     }
 }
