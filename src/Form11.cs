@@ -87,7 +87,7 @@ namespace ZalveRel
             // 
             // button10
             // 
-            button10.Location = new Point(12, 160);
+            button10.Location = new Point(12, 124);
             button10.Name = "button10";
             button10.Size = new Size(260, 30);
             button10.Text = "KAPAT";
@@ -97,7 +97,7 @@ namespace ZalveRel
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(284, 202);
+            ClientSize = new Size(284, 166);
             ControlBox = false;
             Controls.Add(button1);
             Controls.Add(button2);

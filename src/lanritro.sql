@@ -279,6 +279,8 @@ INSERT INTO T_Formlar (Form, Ad) VALUES (6, 'İhtiyaç ve Yerleşim Hesabı');
 INSERT INTO T_Formlar (Form, Ad) VALUES (9, 'Yerleşim Özeti');
 INSERT INTO T_Formlar (Form, Ad) VALUES (12, 'Yerleşim Görünümü');
 INSERT INTO T_KatToplamlar (AracKodu) VALUES ('Toplam');
+INSERT INTO T_KategoriToplam (AracKodu) VALUES ('2-4 Arası');
+INSERT INTO T_KategoriToplam (AracKodu) VALUES ('5 ve Fazla');
 
 INSERT INTO P_Tercih (Tercih) VALUES ('Miktar');
 INSERT INTO P_Tercih (Tercih) VALUES ('Önem');

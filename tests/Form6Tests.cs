@@ -31,7 +31,7 @@ namespace ZalveRel.Tests
         {
             string s = "";
             foreach (string a in Araclar)
-                s += "INSERT INTO T_KategoriToplam VALUES ('" + a + "'" + string.Concat(Enumerable.Repeat(", 0", 34)) + ");";
+                s += "INSERT OR REPLACE INTO T_KategoriToplam VALUES ('" + a + "'" + string.Concat(Enumerable.Repeat(", 0", 34)) + ");";
             return s;
         }
 
