@@ -74,7 +74,7 @@ namespace ZalveRel
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(397, 151);
+            ClientSize = new Size(397, 164);
             ControlBox = false;
             Controls.Add(label1);
             Controls.Add(label2);
