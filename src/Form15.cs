@@ -229,7 +229,7 @@ namespace ZalveRel
                 OrijinalParametre("Original_Kaydet", OleDbType.Date, "Kaydet")};
         }
 
-        private static OleDbParameter[] KullaniciParametreleri()
+        internal static OleDbParameter[] KullaniciParametreleri()
         {
             return new OleDbParameter[] {
                 new OleDbParameter("Kullanıici", OleDbType.VarWChar, 0, "Kullanıici"),
@@ -238,7 +238,7 @@ namespace ZalveRel
                 new OleDbParameter("Sifre", OleDbType.VarWChar, 0, "Sifre")};
         }
 
-        private static OleDbParameter[] KullaniciOrijinalParametreleri()
+        internal static OleDbParameter[] KullaniciOrijinalParametreleri()
         {
             return new OleDbParameter[] {
                 OrijinalParametre("Original_Kullanıici", OleDbType.VarWChar, "Kullanıici"),

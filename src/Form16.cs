@@ -56,30 +56,10 @@ namespace ZalveRel
             base.Dispose(disposing);
         }
 
-        private static OleDbParameter[] KullaniciParametreleri()
-        {
-            return new OleDbParameter[] {
-                new OleDbParameter("Kullanıici", OleDbType.VarWChar, 0, "Kullanıici"),
-                new OleDbParameter("Yetki", OleDbType.VarWChar, 0, "Yetki"),
-                new OleDbParameter("SonGiris", OleDbType.VarWChar, 0, "SonGiris"),
-                new OleDbParameter("Sifre", OleDbType.VarWChar, 0, "Sifre")};
-        }
-
-        private static OleDbParameter[] KullaniciOrijinalParametreleri()
-        {
-            return new OleDbParameter[] {
-                new OleDbParameter("Original_Kullanıici", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Kullanıici", DataRowVersion.Original, null),
-                new OleDbParameter("IsNull_Yetki", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "Yetki", DataRowVersion.Original, true, null),
-                new OleDbParameter("Original_Yetki", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Yetki", DataRowVersion.Original, null),
-                new OleDbParameter("IsNull_SonGiris", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "SonGiris", DataRowVersion.Original, true, null),
-                new OleDbParameter("Original_SonGiris", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "SonGiris", DataRowVersion.Original, null),
-                new OleDbParameter("IsNull_Sifre", OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, "Sifre", DataRowVersion.Original, true, null),
-                new OleDbParameter("Original_Sifre", OleDbType.VarWChar, 0, ParameterDirection.Input, false, 0, 0, "Sifre", DataRowVersion.Original, null)};
-        }
-
         private void InitializeComponent()
         {
             components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             oleDbConnection1 = new OleDbConnection();
             oleDbSelectCommand1 = new OleDbCommand();
             oleDbInsertCommand1 = new OleDbCommand();
@@ -121,14 +101,14 @@ namespace ZalveRel
             oleDbSelectCommand1.Connection = oleDbConnection1;
             oleDbInsertCommand1.CommandText = "INSERT INTO `T_Kullanici` (`Kullanıici`, `Yetki`, `SonGiris`, `Sifre`) VALUES (?, ?, ?, ?)";
             oleDbInsertCommand1.Connection = oleDbConnection1;
-            oleDbInsertCommand1.Parameters.AddRange(KullaniciParametreleri());
-            oleDbUpdateCommand1.CommandText = "UPDATE `T_Kullanici` SET `Kullanıici` = ?, `Yetki` = ?, `SonGiris` = ?, `Sifre` = ? WHERE ((`Kullanıici` = ?) AND ((? = 1 AND `Yetki` IS NULL) OR (`Yetki` = ?)) AND ((? = 1 AND `SonGiris` IS NULL) OR (`SonGiris` = ?)) AND ((? = 1 AND `Sifre` IS NULL) OR (`Sifre` = ?)))";
+            oleDbInsertCommand1.Parameters.AddRange(Form15.KullaniciParametreleri());
+            oleDbUpdateCommand1.CommandText = resources.GetString("oleDbUpdateCommand1.CommandText");
             oleDbUpdateCommand1.Connection = oleDbConnection1;
-            oleDbUpdateCommand1.Parameters.AddRange(KullaniciParametreleri());
-            oleDbUpdateCommand1.Parameters.AddRange(KullaniciOrijinalParametreleri());
-            oleDbDeleteCommand1.CommandText = "DELETE FROM `T_Kullanici` WHERE ((`Kullanıici` = ?) AND ((? = 1 AND `Yetki` IS NULL) OR (`Yetki` = ?)) AND ((? = 1 AND `SonGiris` IS NULL) OR (`SonGiris` = ?)) AND ((? = 1 AND `Sifre` IS NULL) OR (`Sifre` = ?)))";
+            oleDbUpdateCommand1.Parameters.AddRange(Form15.KullaniciParametreleri());
+            oleDbUpdateCommand1.Parameters.AddRange(Form15.KullaniciOrijinalParametreleri());
+            oleDbDeleteCommand1.CommandText = resources.GetString("oleDbDeleteCommand1.CommandText");
             oleDbDeleteCommand1.Connection = oleDbConnection1;
-            oleDbDeleteCommand1.Parameters.AddRange(KullaniciOrijinalParametreleri());
+            oleDbDeleteCommand1.Parameters.AddRange(Form15.KullaniciOrijinalParametreleri());
             oleDbKullanici.SelectCommand = oleDbSelectCommand1;
             oleDbKullanici.InsertCommand = oleDbInsertCommand1;
             oleDbKullanici.UpdateCommand = oleDbUpdateCommand1;
