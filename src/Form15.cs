@@ -180,7 +180,7 @@ namespace ZalveRel
         /// The parameter carries the row's value from before edits, so update and delete commands
         /// can match the stored row.
         /// </summary>
-        private static OleDbParameter OrijinalParametre(string ad, OleDbType tip, string kolon)
+        internal static OleDbParameter OrijinalParametre(string ad, OleDbType tip, string kolon)
         {
             return new OleDbParameter(ad, tip, 0, ParameterDirection.Input, false, 0, 0, kolon, DataRowVersion.Original, null);
         }
@@ -189,7 +189,7 @@ namespace ZalveRel
         /// SourceColumnNullMapping makes this parameter 1 when the original column value is DBNull
         /// and 0 otherwise.
         /// </summary>
-        private static OleDbParameter IsNullParametre(string kolon)
+        internal static OleDbParameter IsNullParametre(string kolon)
         {
             return new OleDbParameter("IsNull_" + kolon, OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, kolon, DataRowVersion.Original, true, null);
         }

@@ -11,16 +11,6 @@ namespace ZalveRel
     {
         #region Tasarımcı Kodu
 
-        private static OleDbParameter OrijinalParametre(string ad, OleDbType tip, string kolon)
-        {
-            return new OleDbParameter(ad, tip, 0, ParameterDirection.Input, false, 0, 0, kolon, DataRowVersion.Original, null);
-        }
-
-        private static OleDbParameter IsNullParametre(string kolon)
-        {
-            return new OleDbParameter("IsNull_" + kolon, OleDbType.Integer, 0, ParameterDirection.Input, 0, 0, kolon, DataRowVersion.Original, true, null);
-        }
-
         private static DataTableMapping Esleme(string tablo, params string[] kolonlar)
         {
             DataColumnMapping[] m = new DataColumnMapping[kolonlar.Length];
@@ -44,21 +34,21 @@ namespace ZalveRel
         private static OleDbParameter[] LokasyonOrijinalParametreleri()
         {
             return new OleDbParameter[] {
-                OrijinalParametre("Original_ID", OleDbType.Integer, "ID"),
-                IsNullParametre("Lokasyon"),
-                OrijinalParametre("Original_Lokasyon", OleDbType.VarWChar, "Lokasyon"),
-                IsNullParametre("ParcaKodu"),
-                OrijinalParametre("Original_ParcaKodu", OleDbType.VarWChar, "ParcaKodu"),
-                IsNullParametre("Ambar"),
-                OrijinalParametre("Original_Ambar", OleDbType.VarWChar, "Ambar"),
-                IsNullParametre("Sira"),
-                OrijinalParametre("Original_Sira", OleDbType.VarWChar, "Sira"),
-                IsNullParametre("Sutun"),
-                OrijinalParametre("Original_Sutun", OleDbType.VarWChar, "Sutun"),
-                IsNullParametre("Raf"),
-                OrijinalParametre("Original_Raf", OleDbType.VarWChar, "Raf"),
-                IsNullParametre("Ekstra"),
-                OrijinalParametre("Original_Ekstra", OleDbType.SmallInt, "Ekstra")};
+                Form15.OrijinalParametre("Original_ID", OleDbType.Integer, "ID"),
+                Form15.IsNullParametre("Lokasyon"),
+                Form15.OrijinalParametre("Original_Lokasyon", OleDbType.VarWChar, "Lokasyon"),
+                Form15.IsNullParametre("ParcaKodu"),
+                Form15.OrijinalParametre("Original_ParcaKodu", OleDbType.VarWChar, "ParcaKodu"),
+                Form15.IsNullParametre("Ambar"),
+                Form15.OrijinalParametre("Original_Ambar", OleDbType.VarWChar, "Ambar"),
+                Form15.IsNullParametre("Sira"),
+                Form15.OrijinalParametre("Original_Sira", OleDbType.VarWChar, "Sira"),
+                Form15.IsNullParametre("Sutun"),
+                Form15.OrijinalParametre("Original_Sutun", OleDbType.VarWChar, "Sutun"),
+                Form15.IsNullParametre("Raf"),
+                Form15.OrijinalParametre("Original_Raf", OleDbType.VarWChar, "Raf"),
+                Form15.IsNullParametre("Ekstra"),
+                Form15.OrijinalParametre("Original_Ekstra", OleDbType.SmallInt, "Ekstra")};
         }
 
         private static OleDbParameter[] OnerilerParametreleri()
@@ -72,11 +62,11 @@ namespace ZalveRel
         private static OleDbParameter[] OnerilerOrijinalParametreleri()
         {
             return new OleDbParameter[] {
-                OrijinalParametre("Original_Lokasyon", OleDbType.VarWChar, "Lokasyon"),
-                IsNullParametre("Tarih"),
-                OrijinalParametre("Original_Tarih", OleDbType.Date, "Tarih"),
-                IsNullParametre("Ambar"),
-                OrijinalParametre("Original_Ambar", OleDbType.VarWChar, "Ambar")};
+                Form15.OrijinalParametre("Original_Lokasyon", OleDbType.VarWChar, "Lokasyon"),
+                Form15.IsNullParametre("Tarih"),
+                Form15.OrijinalParametre("Original_Tarih", OleDbType.Date, "Tarih"),
+                Form15.IsNullParametre("Ambar"),
+                Form15.OrijinalParametre("Original_Ambar", OleDbType.VarWChar, "Ambar")};
         }
 
         private static OleDbParameter[] FormlarParametreleri()
@@ -93,17 +83,17 @@ namespace ZalveRel
         private static OleDbParameter[] FormlarOrijinalParametreleri()
         {
             return new OleDbParameter[] {
-                OrijinalParametre("Original_Form", OleDbType.SmallInt, "Form"),
-                IsNullParametre("Ad"),
-                OrijinalParametre("Original_Ad", OleDbType.VarWChar, "Ad"),
-                IsNullParametre("Acmak"),
-                OrijinalParametre("Original_Acmak", OleDbType.Date, "Acmak"),
-                IsNullParametre("Kaydet"),
-                OrijinalParametre("Original_Kaydet", OleDbType.Date, "Kaydet"),
-                IsNullParametre("AcanKisi"),
-                OrijinalParametre("Original_AcanKisi", OleDbType.VarWChar, "AcanKisi"),
-                IsNullParametre("KaydetKisi"),
-                OrijinalParametre("Original_KaydetKisi", OleDbType.VarWChar, "KaydetKisi")};
+                Form15.OrijinalParametre("Original_Form", OleDbType.SmallInt, "Form"),
+                Form15.IsNullParametre("Ad"),
+                Form15.OrijinalParametre("Original_Ad", OleDbType.VarWChar, "Ad"),
+                Form15.IsNullParametre("Acmak"),
+                Form15.OrijinalParametre("Original_Acmak", OleDbType.Date, "Acmak"),
+                Form15.IsNullParametre("Kaydet"),
+                Form15.OrijinalParametre("Original_Kaydet", OleDbType.Date, "Kaydet"),
+                Form15.IsNullParametre("AcanKisi"),
+                Form15.OrijinalParametre("Original_AcanKisi", OleDbType.VarWChar, "AcanKisi"),
+                Form15.IsNullParametre("KaydetKisi"),
+                Form15.OrijinalParametre("Original_KaydetKisi", OleDbType.VarWChar, "KaydetKisi")};
         }
 
         private static OleDbParameter[] LoglarParametreleri()
@@ -118,15 +108,15 @@ namespace ZalveRel
         private static OleDbParameter[] LoglarOrijinalParametreleri()
         {
             return new OleDbParameter[] {
-                OrijinalParametre("Original_ID", OleDbType.Integer, "ID"),
-                IsNullParametre("Form"),
-                OrijinalParametre("Original_Form", OleDbType.SmallInt, "Form"),
-                IsNullParametre("Kullanici"),
-                OrijinalParametre("Original_Kullanici", OleDbType.VarWChar, "Kullanici"),
-                IsNullParametre("Tarih"),
-                OrijinalParametre("Original_Tarih", OleDbType.Date, "Tarih"),
-                IsNullParametre("Islem"),
-                OrijinalParametre("Original_Islem", OleDbType.VarWChar, "Islem")};
+                Form15.OrijinalParametre("Original_ID", OleDbType.Integer, "ID"),
+                Form15.IsNullParametre("Form"),
+                Form15.OrijinalParametre("Original_Form", OleDbType.SmallInt, "Form"),
+                Form15.IsNullParametre("Kullanici"),
+                Form15.OrijinalParametre("Original_Kullanici", OleDbType.VarWChar, "Kullanici"),
+                Form15.IsNullParametre("Tarih"),
+                Form15.OrijinalParametre("Original_Tarih", OleDbType.Date, "Tarih"),
+                Form15.IsNullParametre("Islem"),
+                Form15.OrijinalParametre("Original_Islem", OleDbType.VarWChar, "Islem")};
         }
 
         private static DataGridViewTextBoxColumn Kolon(DataGridViewTextBoxColumn c, string ad, string alan, string baslik, int genislik)
