@@ -33,7 +33,8 @@ namespace ZalveRel
         public static void bagla(DataGridView g, BindingSource bs)
         {
             if (Type.GetType("Mono.Runtime") == null) return;
-            bool off = false, adding = false, uiAdd = false;
+            bool off = false, adding = false, uiAdd = false, tik = false;
+            g.MouseDown += (s, e) => { tik = true; g.BeginInvoke((MethodInvoker)(() => tik = false)); };
             EventHandler pre = (s, e) =>
             {
                 if (off || uiAdd || !g.AllowUserToAddRows) return;
@@ -51,7 +52,11 @@ namespace ZalveRel
                 if (e.ListChangedType == ListChangedType.ItemAdded)
                 {
                     if (uiAdd) uiAdd = false;
-                    else if (g.Rows.Count - (g.AllowUserToAddRows ? 1 : 0) > bs.Count) bs.ResetBindings(false);
+                    else if (g.Rows.Count - (g.AllowUserToAddRows ? 1 : 0) > bs.Count)
+                    {
+                        if (tik) g.BeginInvoke((MethodInvoker)(() => bs.ResetBindings(false)));
+                        else bs.ResetBindings(false);
+                    }
                     else if (adding) { adding = false; bs.Position = e.NewIndex; }
                 }
                 if (g.CurrentCell == null && bs.Position >= 0 && bs.Position < g.Rows.Count - (g.AllowUserToAddRows ? 1 : 0))
