@@ -36,8 +36,17 @@ namespace ZalveRel
         private void button3_Click(object sender, EventArgs e)
         {
             Validate();
-            Kullanici.EndEdit();
-            oleDbKullanici.Update(lanritroDataSet1.T_Kullanici);
+            DataRow secili = Kullanici.Current == null ? null : ((DataRowView)Kullanici.Current).Row;
+            DataRow ayni = lanritroDataSet1.T_Kullanici.Rows.Find(textBox1.Text);
+            DataRow bos = lanritroDataSet1.T_Kullanici.Rows.Find("");
+            if ((secili != null && textBox1.Text == "") || (bos != null && bos != secili)) MessageBox.Show("Kullanıcı adı girmelisiniz ...");
+            else
+                if (ayni != null && ayni != secili) MessageBox.Show("Seçtiğiniz isim kullanılıyor, lütfen başka bir isim seçiniz ...");
+                else
+                {
+                    Kullanici.EndEdit();
+                    oleDbKullanici.Update(lanritroDataSet1.T_Kullanici);
+                }
         }
 
         private void button10_Click(object sender, EventArgs e)
