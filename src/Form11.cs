@@ -97,7 +97,7 @@ namespace ZalveRel
             // 
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
-            ClientSize = new Size(284, 166);
+            ClientSize = new Size(284, 184);
             ControlBox = false;
             Controls.Add(button1);
             Controls.Add(button2);
