@@ -146,7 +146,9 @@ namespace ZalveRel
         // Seçilen Kaydı Sil
         private void button3_Click(object sender, System.EventArgs e)
         {
-            Loglar.RemoveCurrent();
+            if (Loglar.Count > 0)
+                Loglar.RemoveCurrent();
+            oleDbLoglar.Update(lanritroDataSet1.T_Formlar1);
             label6.Text = (dataGridView1.RowCount - 1).ToString();
         }
 
@@ -162,6 +164,7 @@ namespace ZalveRel
             // nothing is removed.
             for (int i = 0; i < x; i++)
                 Loglar.RemoveCurrent();
+            oleDbLoglar.Update(lanritroDataSet1.T_Formlar1);
 
             label6.Text = (dataGridView1.RowCount - 1).ToString();
         }
@@ -381,6 +384,10 @@ namespace ZalveRel
             // oleDbLoglar
             // 
             this.oleDbLoglar.SelectCommand = this.oleDbSelectCommand1;
+            this.oleDbLoglar.DeleteCommand = new OleDbCommand();
+            this.oleDbLoglar.DeleteCommand.CommandText = "DELETE FROM `T_Loglar` WHERE (`ID` = ?)";
+            this.oleDbLoglar.DeleteCommand.Connection = this.oleDbConnection1;
+            this.oleDbLoglar.DeleteCommand.Parameters.Add(OrijinalParametre("Original_ID", OleDbType.Integer, "ID"));
             this.oleDbLoglar.TableMappings.AddRange(new DataTableMapping[] {
                 new DataTableMapping("Table", "T_Formlar", new DataColumnMapping[] {
                     new DataColumnMapping("ID", "ID"),

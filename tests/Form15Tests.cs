@@ -58,8 +58,11 @@ namespace ZalveRel.Tests
             Assert.Equal("3", Sayi(f));
             Y.Alan<Button>(f, "button4").PerformClick();
             Assert.Equal("0", Sayi(f));
+            Y.Alan<Button>(f, "button3").PerformClick();
+            Assert.Equal("0", Sayi(f));
             Y.Alan<Button>(f, "button1").PerformClick();
             Assert.Equal("1", Sayi(f));
+            Assert.Equal(1L, Y.Deger("SELECT COUNT(*) FROM T_Loglar"));
             Y.Alan<Button>(f, "button10").PerformClick();
             Assert.True(f.IsDisposed);
         }
