@@ -21,67 +21,67 @@ namespace ZalveRel
                 // In Sira 10, the column 4 values are grouped mostly in fours and each group gets
                 // one column 6 number. For example, "06" gives "2", "09" gives "3" and "32" gives
                 // "8". Any value not listed leaves column 6 unchanged.
-                if (dataGridView2.Rows[i].Cells[4].Value == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
+                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
                 else
-                    if (dataGridView2.Rows[i].Cells[4].Value == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
+                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
                     else
-                        if (dataGridView2.Rows[i].Cells[4].Value == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
+                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
                         else
-                            if (dataGridView2.Rows[i].Cells[4].Value == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
+                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
                             else
-                                if (dataGridView2.Rows[i].Cells[4].Value == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
                                 else
-                                    if (dataGridView2.Rows[i].Cells[4].Value == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
                                     else
-                                        if (dataGridView2.Rows[i].Cells[4].Value == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
                                         else
-                                            if (dataGridView2.Rows[i].Cells[4].Value == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
                                             else
-                                                if (dataGridView2.Rows[i].Cells[4].Value == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                 else
-                                                    if (dataGridView2.Rows[i].Cells[4].Value == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                     else
-                                                        if (dataGridView2.Rows[i].Cells[4].Value == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                         else
-                                                            if (dataGridView2.Rows[i].Cells[4].Value == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                             else
-                                                                if (dataGridView2.Rows[i].Cells[4].Value == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                 else
-                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "15") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "15") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                     else
-                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "16") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "16") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                         else
-                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "17") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "17") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                             else
-                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "18") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "18") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                 else
-                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "19") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "19") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                     else
-                                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "20") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "20") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                         else
-                                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "21") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "21") dataGridView2.Rows[i].Cells[6].Value = "6";
                                                                                             else
-                                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "22") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "22") dataGridView2.Rows[i].Cells[6].Value = "6";
                                                                                                 else
-                                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "23") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "23") dataGridView2.Rows[i].Cells[6].Value = "6";
                                                                                                     else
-                                                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "24") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "24") dataGridView2.Rows[i].Cells[6].Value = "6";
                                                                                                         else
-                                                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "25") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "25") dataGridView2.Rows[i].Cells[6].Value = "7";
                                                                                                             else
-                                                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "26") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "26") dataGridView2.Rows[i].Cells[6].Value = "7";
                                                                                                                 else
-                                                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "27") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "27") dataGridView2.Rows[i].Cells[6].Value = "7";
                                                                                                                     else
-                                                                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "28") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                                                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "28") dataGridView2.Rows[i].Cells[6].Value = "7";
                                                                                                                         else
-                                                                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "29") dataGridView2.Rows[i].Cells[6].Value = "8";
+                                                                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "29") dataGridView2.Rows[i].Cells[6].Value = "8";
                                                                                                                             else
-                                                                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "30") dataGridView2.Rows[i].Cells[6].Value = "8";
+                                                                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "30") dataGridView2.Rows[i].Cells[6].Value = "8";
                                                                                                                                 else
-                                                                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "31") dataGridView2.Rows[i].Cells[6].Value = "8";
+                                                                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "31") dataGridView2.Rows[i].Cells[6].Value = "8";
                                                                                                                                     else
-                                                                                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "32") dataGridView2.Rows[i].Cells[6].Value = "8";
+                                                                                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "32") dataGridView2.Rows[i].Cells[6].Value = "8";
 
             }
 
@@ -90,40 +90,40 @@ namespace ZalveRel
             Lokasyon.Filter = String.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}'", (oneri ?? "").Replace("'", "''"), "03H", "11");
             for (int i = 0; i < dataGridView2.RowCount - 1; i++)
             {
-                if (dataGridView2.Rows[i].Cells[4].Value == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
+                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
                 else
-                    if (dataGridView2.Rows[i].Cells[4].Value == "02") dataGridView2.Rows[i].Cells[6].Value = "2";
+                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "02") dataGridView2.Rows[i].Cells[6].Value = "2";
                     else
-                        if (dataGridView2.Rows[i].Cells[4].Value == "03") dataGridView2.Rows[i].Cells[6].Value = "3";
+                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "03") dataGridView2.Rows[i].Cells[6].Value = "3";
                         else
-                            if (dataGridView2.Rows[i].Cells[4].Value == "04") dataGridView2.Rows[i].Cells[6].Value = "4";
+                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "04") dataGridView2.Rows[i].Cells[6].Value = "4";
                             else
-                                if (dataGridView2.Rows[i].Cells[4].Value == "05") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "05") dataGridView2.Rows[i].Cells[6].Value = "5";
                                 else
-                                    if (dataGridView2.Rows[i].Cells[4].Value == "06") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "06") dataGridView2.Rows[i].Cells[6].Value = "6";
                                     else
-                                        if (dataGridView2.Rows[i].Cells[4].Value == "07") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "07") dataGridView2.Rows[i].Cells[6].Value = "7";
                                         else
-                                            if (dataGridView2.Rows[i].Cells[4].Value == "08") dataGridView2.Rows[i].Cells[6].Value = "8";
+                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "08") dataGridView2.Rows[i].Cells[6].Value = "8";
             }
 
             // In Sira 12, the mapping is one-to-one, as in Sira 11, but it runs only up to "07".
             Lokasyon.Filter = String.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}'", (oneri ?? "").Replace("'", "''"), "03H", "12");
             for (int i = 0; i < dataGridView2.RowCount - 1; i++)
             {
-                if (dataGridView2.Rows[i].Cells[4].Value == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
+                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
                 else
-                    if (dataGridView2.Rows[i].Cells[4].Value == "02") dataGridView2.Rows[i].Cells[6].Value = "2";
+                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "02") dataGridView2.Rows[i].Cells[6].Value = "2";
                     else
-                        if (dataGridView2.Rows[i].Cells[4].Value == "03") dataGridView2.Rows[i].Cells[6].Value = "3";
+                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "03") dataGridView2.Rows[i].Cells[6].Value = "3";
                         else
-                            if (dataGridView2.Rows[i].Cells[4].Value == "04") dataGridView2.Rows[i].Cells[6].Value = "4";
+                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "04") dataGridView2.Rows[i].Cells[6].Value = "4";
                             else
-                                if (dataGridView2.Rows[i].Cells[4].Value == "05") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "05") dataGridView2.Rows[i].Cells[6].Value = "5";
                                 else
-                                    if (dataGridView2.Rows[i].Cells[4].Value == "06") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "06") dataGridView2.Rows[i].Cells[6].Value = "6";
                                     else
-                                        if (dataGridView2.Rows[i].Cells[4].Value == "07") dataGridView2.Rows[i].Cells[6].Value = "7";
+                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "07") dataGridView2.Rows[i].Cells[6].Value = "7";
             }
 
             // In Sira 13, values are grouped in fours. For example, "01" to "04" give "1", "17" to
@@ -131,49 +131,49 @@ namespace ZalveRel
             Lokasyon.Filter = String.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}'", (oneri ?? "").Replace("'", "''"), "03H", "13");
             for (int i = 0; i < dataGridView2.RowCount - 1; i++)
             {
-                if (dataGridView2.Rows[i].Cells[4].Value == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
+                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
                 else
-                    if (dataGridView2.Rows[i].Cells[4].Value == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
+                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
                     else
-                        if (dataGridView2.Rows[i].Cells[4].Value == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
+                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
                         else
-                            if (dataGridView2.Rows[i].Cells[4].Value == "04") dataGridView2.Rows[i].Cells[6].Value = "1";
+                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "04") dataGridView2.Rows[i].Cells[6].Value = "1";
                             else
-                                if (dataGridView2.Rows[i].Cells[4].Value == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
                                 else
-                                    if (dataGridView2.Rows[i].Cells[4].Value == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
                                     else
-                                        if (dataGridView2.Rows[i].Cells[4].Value == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
                                         else
-                                            if (dataGridView2.Rows[i].Cells[4].Value == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
                                             else
-                                                if (dataGridView2.Rows[i].Cells[4].Value == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                 else
-                                                    if (dataGridView2.Rows[i].Cells[4].Value == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                     else
-                                                        if (dataGridView2.Rows[i].Cells[4].Value == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                         else
-                                                            if (dataGridView2.Rows[i].Cells[4].Value == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                             else
-                                                                if (dataGridView2.Rows[i].Cells[4].Value == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                 else
-                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                     else
-                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "15") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "15") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                         else
-                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "16") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "16") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                             else
-                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "17") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "17") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                 else
-                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "18") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "18") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                     else
-                                                                                        if (dataGridView2.Rows[i].Cells[4].Value == "19") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "19") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                         else
-                                                                                            if (dataGridView2.Rows[i].Cells[4].Value == "20") dataGridView2.Rows[i].Cells[6].Value = "5";
+                                                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "20") dataGridView2.Rows[i].Cells[6].Value = "5";
                                                                                             else
-                                                                                                if (dataGridView2.Rows[i].Cells[4].Value == "21") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "21") dataGridView2.Rows[i].Cells[6].Value = "6";
                                                                                                 else
-                                                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "22") dataGridView2.Rows[i].Cells[6].Value = "6";
+                                                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "22") dataGridView2.Rows[i].Cells[6].Value = "6";
 
             }
 
@@ -182,33 +182,33 @@ namespace ZalveRel
             Lokasyon.Filter = String.Format("Lokasyon = '{0}' AND Ambar = '{1}' AND Sira = '{2}'", (oneri ?? "").Replace("'", "''"), "03H", "13");
             for (int i = 0; i < dataGridView2.RowCount - 1; i++)
             {
-                if (dataGridView2.Rows[i].Cells[4].Value == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
+                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "01") dataGridView2.Rows[i].Cells[6].Value = "1";
                 else
-                    if (dataGridView2.Rows[i].Cells[4].Value == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
+                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "02") dataGridView2.Rows[i].Cells[6].Value = "1";
                     else
-                        if (dataGridView2.Rows[i].Cells[4].Value == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
+                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "03") dataGridView2.Rows[i].Cells[6].Value = "1";
                         else
-                            if (dataGridView2.Rows[i].Cells[4].Value == "04") dataGridView2.Rows[i].Cells[6].Value = "1";
+                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "04") dataGridView2.Rows[i].Cells[6].Value = "1";
                             else
-                                if (dataGridView2.Rows[i].Cells[4].Value == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "05") dataGridView2.Rows[i].Cells[6].Value = "2";
                                 else
-                                    if (dataGridView2.Rows[i].Cells[4].Value == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "06") dataGridView2.Rows[i].Cells[6].Value = "2";
                                     else
-                                        if (dataGridView2.Rows[i].Cells[4].Value == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "07") dataGridView2.Rows[i].Cells[6].Value = "2";
                                         else
-                                            if (dataGridView2.Rows[i].Cells[4].Value == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
+                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "08") dataGridView2.Rows[i].Cells[6].Value = "2";
                                             else
-                                                if (dataGridView2.Rows[i].Cells[4].Value == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "09") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                 else
-                                                    if (dataGridView2.Rows[i].Cells[4].Value == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "10") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                     else
-                                                        if (dataGridView2.Rows[i].Cells[4].Value == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                        if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "11") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                         else
-                                                            if (dataGridView2.Rows[i].Cells[4].Value == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
+                                                            if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "12") dataGridView2.Rows[i].Cells[6].Value = "3";
                                                             else
-                                                                if (dataGridView2.Rows[i].Cells[4].Value == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "13") dataGridView2.Rows[i].Cells[6].Value = "4";
                                                                 else
-                                                                    if (dataGridView2.Rows[i].Cells[4].Value == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
+                                                                    if (Convert.ToString(dataGridView2.Rows[i].Cells[4].Value) == "14") dataGridView2.Rows[i].Cells[6].Value = "4";
             }
 
 

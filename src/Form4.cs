@@ -201,9 +201,9 @@ namespace ZalveRel
                 string a = dataGridView2.Rows[i].Cells[4].Value.ToString();
                 // Narrowing the template to one part also changes what dataGridView3 shows, so
                 // Rows[0] is that part's template row. A part with no template row leaves only the
-                // placeholder at index 0, and its Value is then null.
+                // placeholder at index 0, whose null Value gives "", so the part counts as changed.
                 Sablon.Filter = string.Format("Lokasyon = '{0}' AND ParcaKodu = '{1}'", rafi, s1);
-                string b = dataGridView3.Rows[0].Cells[4].Value.ToString();
+                string b = Convert.ToString(dataGridView3.Rows[0].Cells[4].Value);
                 // Both grids are compared on cell 4, as strings, so "5" and "05" count as
                 // different.
                 if (b == a)

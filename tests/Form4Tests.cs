@@ -10,7 +10,7 @@ namespace ZalveRel.Tests
     {
         // Period 2024-02: by Miktar A74 300 > A72 200 > P21 100 > A78 50, R09 250 and P22 220 > A72;
         // by Önem A72 6 > A74 5 > A78 4 > P21 3 > P22 2 > R09 1. The layout 'Mevcut 2023' equals the
-        // template except P-1004, which it already holds in column 06.
+        // template except P-1004, which it already holds in column 06. P-1008's Ekstra is still 0.
         const string Veri =
             "INSERT INTO P_Donem VALUES ('2024-01'); INSERT INTO P_Donem VALUES ('2024-02');" +
             "INSERT INTO T_UretimMiktari (Donem, AracKodu, UretimMiktari, OnemDerecesi, Guncelle) VALUES" +
@@ -22,7 +22,7 @@ namespace ZalveRel.Tests
             "INSERT INTO T_Lokasyon VALUES ('Mevcut 2023', '2023-06-01 08:00:00', '03H');" +
             "INSERT INTO T_MalzemeLokasyon (Lokasyon, ParcaKodu, Ambar, Sira, Sutun, Raf, Ekstra) VALUES" +
             " ('şablon','P-1004','03H','11','04','1',4), ('şablon','P-1005','03H','11','05','1',5)," +
-            " ('şablon','P-1006','03H','11','06','1',6), ('şablon','P-1008','03H','11','08','1',8)," +
+            " ('şablon','P-1006','03H','11','06','1',6), ('şablon','P-1008','03H','11','08','1',0)," +
             " ('şablon','P-1203','03H','12','03','1',3), ('şablon','P-1205','03H','12','05','1',5)," +
             " ('şablon','P-1020','03H','10','20','1',5), ('şablon','P-1020b','03H','10','20','2',5)," +
             " ('şablon','P-1024','03H','10','24','1',6), ('şablon','P-1030','03H','10','30','1',8)," +
@@ -33,9 +33,9 @@ namespace ZalveRel.Tests
             " SELECT 'Mevcut 2023', ParcaKodu, Ambar, Sira, CASE ParcaKodu WHEN 'P-1004' THEN '06' ELSE Sutun END, Raf, Ekstra" +
             " FROM T_MalzemeLokasyon WHERE Lokasyon = 'şablon';";
 
-        static Form4 Ac()
+        static Form4 Ac(string ek = "")
         {
-            Y.YeniVeritabani(Veri);
+            Y.YeniVeritabani(Veri + ek);
             var f = new Form4 { login = "Admin" };
             f.Show();
             Application.DoEvents();
@@ -128,6 +128,24 @@ namespace ZalveRel.Tests
             Assert.Equal(16, Y.Alan<DataGridView>(f, "dataGridView2").RowCount - 1);
             Assert.Single(Y.Alan<DataSet>(f, "lanritroDataSet1").Tables["T_Lokasyon"].Select("Lokasyon = 'Öneri A' AND Ambar = '03H'"));
             Assert.Equal("'Öneri A' yerleşim önerisi oluşturuldu.", SonLog());
+            f.Close();
+        }
+
+        [Fact]
+        public void A78OndeykenSira13SutunundakiUcParcaTasinirMevcuttaOlmayanlarDegisenSayilir()
+        {
+            // A78 400 > A74 300 > A72 200 moves rack 13 (06 -> 10) and rack 10 (20 -> 29, 30 -> 21,
+            // 24 stays). P-1306b and P-1306c are in the template but not in 'Mevcut 2023'.
+            var f = Ac("UPDATE T_UretimMiktari SET UretimMiktari = 400 WHERE Donem = '2024-02' AND AracKodu = 'A78';" +
+                "INSERT INTO T_MalzemeLokasyon (Lokasyon, ParcaKodu, Ambar, Sira, Sutun, Raf, Ekstra) VALUES" +
+                " ('şablon','P-1306b','03H','13','06','2',2), ('şablon','P-1306c','03H','13','06','3',2);");
+            Uygula(f, "Miktar");
+            Olustur(f, "Öneri C");
+            foreach (string parca in new[] { "P-1306", "P-1306b", "P-1306c" })
+                Assert.Equal("13/10/3", Yer(f, "Öneri C", parca));
+            Assert.Equal("13/22/6", Yer(f, "Öneri C", "83.72502.2517"));
+            // Unchanged: P-1004, P-1008, P-1024 and P-G04.
+            Assert.Equal("14/4/18", Sayilar(f));
             f.Close();
         }
 
