@@ -194,13 +194,13 @@ namespace ZalveRel
                         }
                         else
                           {
-                             // Unlike the main loop, an exact whole bolum here gives k + 1. So 6 /
-                             // 3 = 2 gives 3, while 2.5 also gives 3.
+                             // As in the main loop, an exact whole bolum gives k and a fraction
+                             // k + 1. So 6 / 3 = 2 gives 2, while 2.5 gives 3.
                              for (k = 0; k < 80; k++)
                              {
                                  if (bolum == k)
                                  {
-                                     dataGridView11.Rows[i].Cells[1].Value = k+1;
+                                     dataGridView11.Rows[i].Cells[1].Value = k;
                                  }
                                  else if ((bolum > k) && (bolum < k + 1))
                                  {
@@ -237,7 +237,7 @@ namespace ZalveRel
                             {
                                 if (bolum == k)
                                 {
-                                    dataGridView11.Rows[i].Cells[2].Value = k + 1;
+                                    dataGridView11.Rows[i].Cells[2].Value = k;
                                 }
                                 else if ((bolum > k) && (bolum < k + 1))
                                 {

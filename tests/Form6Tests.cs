@@ -144,7 +144,8 @@ namespace ZalveRel.Tests
         public void YerlesimHesabiSiraSayilariVeGruplar()
         {
             Form6 f = Ac("UPDATE T_KategoriToplam SET iB0 = 3, iB1 = 4, iB2 = 6, iU = 5, iB = 7, iO = 2, iK = 1 WHERE AracKodu = '2-4 Arası';" +
-                " UPDATE T_KategoriToplam SET iB0 = 4, iB1 = 6, iB2 = 3, iU = 1, iB = 3, iO = 5, iK = 2 WHERE AracKodu = 'A72';");
+                " UPDATE T_KategoriToplam SET iB0 = 4, iB1 = 6, iB2 = 3, iU = 1, iB = 3, iO = 5, iK = 2 WHERE AracKodu = 'A72';" +
+                " UPDATE T_KategoriToplam SET iB1 = 6, iB2 = 6, iB = 3, iO = 3, iK = 2 WHERE AracKodu = '5 ve Fazla';");
             Tikla(f, "button5");
 
             // rows = need / cells per row, rounded up (B always 3 a row): 3/2 4/3 6/4 5/2 7/3 2/4 1/4
@@ -155,9 +156,11 @@ namespace ZalveRel.Tests
             Assert.Equal("3|3|10|10", Kayitli("T_KategoriToplam", "2-4 Arası", "yAlt2,yAlt3,iAlt2,iAlt3"));
             // Alt2: (6 + 3/2) / 3 -> 3, 9 cells; Alt3: (3 + 5 + 2) / 4 -> 3, 10 cells
             Assert.Equal("3|3|9|10", Kayitli("T_KategoriToplam", "A72", "yAlt2,yAlt3,iAlt2,iAlt3"));
+            // Exact divisions: Alt2 (6 + 6/2) / 3 = 3 rows, Alt3 (3 + 3 + 2) / 4 = 2 rows
+            Assert.Equal("3|2|12|8", Kayitli("T_KategoriToplam", "5 ve Fazla", "yAlt2,yAlt3,iAlt2,iAlt3"));
             Assert.Equal("0|0|0|0|0|0|0", Kayitli("T_KategoriToplam", "P21", "yB0,yB1,yB2,yU,yB,yO,yK"));
-            Assert.Equal("4|4|3|4|4|3|2", Toplam("y"));
-            Assert.Equal("6|6|19|20", Kayitli("T_KatToplamlar", "Toplam", "yAlt2,yAlt3,iAlt2,iAlt3"));
+            Assert.Equal("4|6|5|4|5|4|3", Toplam("y"));
+            Assert.Equal("9|8|31|28", Kayitli("T_KatToplamlar", "Toplam", "yAlt2,yAlt3,iAlt2,iAlt3"));
             Assert.Equal("6|ali|Yerleşim değer hesabı tekrar yapıldı.", SonLog());
             f.Close();
         }
