@@ -28,6 +28,8 @@ namespace ZalveRel
             groupBox1.Visible = true;
             button1.Visible = true;
 
+            hata = 0;
+
             if (yetki == "Yönetici")
             {
                 button9.Visible = true;

@@ -654,6 +654,7 @@ namespace ZalveRel
         {
             Form14 f14 = new Form14();
             f14.ShowDialog();
+            f14.Dispose();
         }
 
         private void button4_MouseHover(object sender, EventArgs e)

@@ -471,6 +471,7 @@ namespace ZalveRel
             Form14 f14 = new Form14();
 
             f14.ShowDialog();
+            f14.Dispose();
         }
 
         /// <summary>

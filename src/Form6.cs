@@ -524,6 +524,7 @@ namespace ZalveRel
         {
             Form14 f14 = new Form14();
             f14.ShowDialog();
+            f14.Dispose();
         }
 
         private void dataGridView3_MouseHover(object sender, EventArgs e)

@@ -145,6 +145,7 @@ namespace ZalveRel
         {
             Form14 fm14 = new Form14();
             fm14.ShowDialog();
+            fm14.Dispose();
         }
 
         private void tabPage9_MouseHover(object sender, EventArgs e)
