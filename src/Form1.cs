@@ -56,7 +56,7 @@ namespace ZalveRel
             button10.Visible = false;
         }
 
-        private void Form4_Load(object sender, EventArgs e)
+        private void Form1_Load(object sender, EventArgs e)
         {
             oleDbKullanici.Fill(lanritroDataSet1.T_Kullanici);
         
@@ -76,44 +76,36 @@ namespace ZalveRel
             Kullanici.Filter = string.Format("Kullanıici = '{0}'", isim.Replace("'", "''"));
             yetki = Convert.ToString(dataGridView1.Rows[0].Cells[1].Value);
 
-            bool x = dataGridView1.RowCount == 1;
-            if (x == true)
+            if (dataGridView1.RowCount == 1)
             {
                 hata = hata + 1;
-                x = hata == 3;
-                if (x == true)
+                if (hata == 3)
                 {
                     MessageBox.Show("3 Kere Hatalı Giriş Yaptınız. Program Kapatılacak ...");
                     Close();
                 }
-                x = hata == 2;
-                if (x == true)
+                if (hata == 2)
                     MessageBox.Show("Hatali Giris Yaptınız. Lütfen Bilgilerinizi Kontrol Edip Tekrar Deneyin. Kalan Deneme Sayınız: 1");
-                x = hata == 1;
-                if (x == true)
+                if (hata == 1)
                     MessageBox.Show("Hatali Giris Yaptınız. Lütfen Bilgilerinizi Kontrol Edip Tekrar Deneyin. Kalan Deneme Sayınız: 2");
             }
 
             else
             {
                 String csifre = dataGridView1.Rows[0].Cells[3].Value.ToString();
-                x = sifre == csifre;
-                if (x == true)
+                if (sifre == csifre)
                     giris();
                 else
                 {
                     hata = hata + 1;
-                    x = hata == 3;
-                    if (x == true)
+                    if (hata == 3)
                     {
                         MessageBox.Show("3 Kere Hatalı Giriş Yaptınız. Program Kapatılacak ...");
                         Close();
                     }
-                    x = hata == 2;
-                    if (x == true)
+                    if (hata == 2)
                         MessageBox.Show("Hatali Giris Yaptınız. Lütfen Bilgilerinizi Kontrol Edip Tekrar Deneyin. Kalan Deneme Sayınız: 1");
-                    x = hata == 1;
-                    if (x == true)
+                    if (hata == 1)
                         MessageBox.Show("Hatali Giris Yaptınız. Lütfen Bilgilerinizi Kontrol Edip Tekrar Deneyin. Kalan Deneme Sayınız: 2");
                 }
             }
@@ -122,14 +114,12 @@ namespace ZalveRel
         private void button8_Click(object sender, EventArgs e)
         {
             DialogResult dr = MessageBox.Show("Çıkış yapıp programı kapatmak için, YES;\nÇıkış yaptıktan sonra, programa geri dönmek için, NO;\nÇıkış yapmadan programa dönmek için, CANCEL'ı tıklayın ...", "Ne Yapmak İstiyorsunuz", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-            bool x = dr == DialogResult.Yes;
-            if (x == true)
+            if (dr == DialogResult.Yes)
             {
                 cikis();
                 Close();
             }
-            x = dr == DialogResult.No;
-            if (x == true)
+            if (dr == DialogResult.No)
                 cikis();
         }
 
@@ -644,7 +634,7 @@ namespace ZalveRel
             Name = "Form1";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "Açılış Ekranı";
-            Load += new EventHandler(Form4_Load);
+            Load += new EventHandler(Form1_Load);
             groupBox2.ResumeLayout(false);
             groupBox2.PerformLayout();
             groupBox1.ResumeLayout(false);
