@@ -315,8 +315,7 @@ INSERT INTO T_AlternatifToplamlar (Bas, ID) VALUES ('4. Alternatif - Mavi Kovala
 INSERT INTO T_AlternatifToplamlar (Bas, ID) VALUES ('4. Alternatif - Toplam', 26);
 
 -- ==================================================================================================
--- Saved queries of the Access database, as views. Append further CREATE VIEW statements below this
--- line, each ending with a semicolon.
+-- Saved queries of the Access database, as views.
 -- ==================================================================================================
 
 CREATE VIEW T_Formlar1 AS SELECT T_Loglar.ID, T_Loglar.Form, T_Loglar.Kullanici, T_Loglar.Tarih, T_Loglar.Islem, T_Formlar.Ad FROM T_Formlar INNER JOIN T_Loglar ON T_Formlar.Form = T_Loglar.Form;
