@@ -725,7 +725,7 @@ namespace ZalveRel
             this.button5.MouseHover += new System.EventHandler(this.button5_MouseHover);
             this.button5.MouseLeave += new System.EventHandler(this.MouseLeave);
             Dugme(this.button1, "button1", "SIFIRLA", new Point(272, 52), new Size(120, 25));
-            this.button1.Click += new System.EventHandler(this.button3_Click);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             this.button1.MouseHover += new System.EventHandler(this.button1_MouseHover);
             this.button1.MouseLeave += new System.EventHandler(this.MouseLeave);
             Etiket(this.label9, "label9", "Değişen:", new Point(10, 88));

@@ -247,7 +247,7 @@ namespace ZalveRel
             // Sablon shows only the template rows, and new proposals are copied from these rows.
             Sablon.Filter = String.Format("Lokasyon = '{0}'", "şablon");
 
-            // The same fields are cleared in button3_Click. Keep both lists in step when adding a
+            // The same fields are cleared in button1_Click. Keep both lists in step when adding a
             // field.
             simdi = "";
             label1.Text = "";
@@ -325,7 +325,7 @@ namespace ZalveRel
         /// kontrol back to 0. Rows already added to the DataSet stay there and are still written by
         /// the next save.
         /// </summary>
-        private void button3_Click(object sender, EventArgs e)
+        private void button1_Click(object sender, EventArgs e)
         {
             label19.Text = "Aylara Göre Gruplandırılmış Parça Bazında Kullanım Rakamları";
             Uretim1.RemoveFilter();

@@ -186,7 +186,7 @@ namespace ZalveRel
             // The proposal name is stored in a field, because Oneri_Olustur and Sira_005 filter
             // and tag rows by this value.
             oneri = textBox2.Text;
-            string rafi = (comboBox3.SelectedValue.ToString());
+            string rafi = comboBox3.SelectedValue.ToString();
             // The Lokasyon filter stays fixed for the whole loop, so dataGridView2 rows keep their
             // indices while only the template grid is refiltered.
             Lokasyon.Filter = string.Format("Lokasyon = '{0}'", oneri);
@@ -224,7 +224,7 @@ namespace ZalveRel
         {
             // The loop bound is read on each pass from dataGridView3. That grid is bound to
             // Sablon, not Lokasyon, so adding proposal rows does not change the bound.
-            for (int i = 0; i < (dataGridView3.RowCount - 1); i++)
+            for (int i = 0; i < dataGridView3.RowCount - 1; i++)
             {
                 string s1 = dataGridView3.Rows[i].Cells[1].Value.ToString();
                 string s2 = dataGridView3.Rows[i].Cells[2].Value.ToString();
