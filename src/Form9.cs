@@ -39,7 +39,7 @@ namespace ZalveRel
             }
             return toplam;
         }
-        private int hesaplama3(int x)
+        private int hesaplama7(int x)
         {
             int toplam = 0;
             for (int i = 0; i < dataGridView7.RowCount - 1; i++)
@@ -176,10 +176,9 @@ namespace ZalveRel
                             acmslt = (makineparcaadeti + 1) / 2;
                         else
                             acmslt = makineparcaadeti / 2;
-                        int muvakattop = katadeti * Convert.ToInt32(dataGridView4.Rows[0].Cells[2].Value.ToString());
                         // Result is katadeti * dataGridView4 cell 2, minus the rounded-up half and
                         // makineadeti. For example 4 * 5 - 4 - 2 = 14.
-                        dataGridView15.Rows[i].Cells[2].Value = muvakattop - acmslt - makineadeti;
+                        dataGridView15.Rows[i].Cells[2].Value = katadeti * Convert.ToInt32(dataGridView4.Rows[0].Cells[2].Value.ToString()) - acmslt - makineadeti;
                     }
 
                     else if (k == 1)
@@ -237,13 +236,13 @@ namespace ZalveRel
             label4.Text = Convert.ToString(hesaplama2(6));
             label155.Text = Convert.ToString(hesaplama2(7));
 
-            label53.Text = Convert.ToString(hesaplama3(1));
-            label54.Text = Convert.ToString(hesaplama3(2));
-            label57.Text = Convert.ToString(hesaplama3(3));
-            label58.Text = Convert.ToString(hesaplama3(4));
-            label47.Text = Convert.ToString(hesaplama3(5));
-            label49.Text = Convert.ToString(hesaplama3(6));
-            label151.Text = Convert.ToString(hesaplama3(7));
+            label53.Text = Convert.ToString(hesaplama7(1));
+            label54.Text = Convert.ToString(hesaplama7(2));
+            label57.Text = Convert.ToString(hesaplama7(3));
+            label58.Text = Convert.ToString(hesaplama7(4));
+            label47.Text = Convert.ToString(hesaplama7(5));
+            label49.Text = Convert.ToString(hesaplama7(6));
+            label151.Text = Convert.ToString(hesaplama7(7));
 
             // The totals are parsed back from the label text just written, so these labels must
             // keep plain integer text.
@@ -252,7 +251,7 @@ namespace ZalveRel
             // The loss share is ktop / (ktop + atop) * 100, rounded to 2 places. For example ktop
             // 20 and atop 80 give "% 20". If both totals are 0, the division is 0.0/0.0 and the
             // label shows NaN instead of throwing.
-            double kayiporan = ((double)ktop / (double)(ktop + atop)) * (100);
+            double kayiporan = ((double)ktop / (double)(ktop + atop)) * 100;
             
             label60.Text = Convert.ToString(ktop);
             label62.Text = Convert.ToString(atop);
@@ -294,7 +293,7 @@ namespace ZalveRel
             int atop = Convert.ToInt32(label81.Text) + Convert.ToInt32(label83.Text) + Convert.ToInt32(label87.Text) + Convert.ToInt32(label71.Text) + Convert.ToInt32(label75.Text) + Convert.ToInt32(label165.Text);
             // This is the same formula with the roles swapped, atop / (atop + ktop) * 100. It is
             // also NaN when both are 0.
-            double kayiporan = ((double)atop / (double)(atop + ktop)) * (100);
+            double kayiporan = ((double)atop / (double)(atop + ktop)) * 100;
 
             label48.Text = Convert.ToString(atop);
             label39.Text = Convert.ToString(ktop);
@@ -328,7 +327,7 @@ namespace ZalveRel
             // is the numerator.
             int ktop = Convert.ToInt32(label113.Text) + Convert.ToInt32(label115.Text) + Convert.ToInt32(label117.Text) + Convert.ToInt32(label119.Text) + Convert.ToInt32(label110.Text);
             int atop = Convert.ToInt32(label122.Text) + Convert.ToInt32(label124.Text) + Convert.ToInt32(label126.Text) + Convert.ToInt32(label128.Text) + Convert.ToInt32(label112.Text);
-            double kayiporan = ((double)atop / (double)(atop + ktop)) * (100);
+            double kayiporan = ((double)atop / (double)(atop + ktop)) * 100;
 
             label105.Text = Convert.ToString(atop);
             label103.Text = Convert.ToString(ktop);
@@ -355,7 +354,7 @@ namespace ZalveRel
             // as in alternatif1.
             int ktop = Convert.ToInt32(label163.Text) + Convert.ToInt32(label167.Text) + Convert.ToInt32(label169.Text) + Convert.ToInt32(label157.Text);
             int atop = Convert.ToInt32(label154.Text) + Convert.ToInt32(label158.Text) + Convert.ToInt32(label160.Text) + Convert.ToInt32(label149.Text);
-            double kayiporan = ((double)ktop / (double)(ktop + atop)) * (100);
+            double kayiporan = ((double)ktop / (double)(ktop + atop)) * 100;
 
             label146.Text = Convert.ToString(ktop);
             label144.Text = Convert.ToString(atop);
@@ -396,13 +395,13 @@ namespace ZalveRel
                 // Both factors are cast to double before dividing, so lengths below one metre keep
                 // their fraction instead of truncating to 0.
                 double uzun = (double)top * (double)sepet / 100;
-                if (i == 0) label32.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 1) label37.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 2) label41.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 3) label42.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 4) label43.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 5) label44.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 6) label172.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
+                if (i == 0) label32.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 1) label37.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 2) label41.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 3) label42.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 4) label43.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 5) label44.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 6) label172.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
             }
 
             // The second to fourth blocks read totals from labels that alternatif2 to alternatif4
@@ -432,12 +431,12 @@ namespace ZalveRel
                 else if (i == 3 || i == 4 || i == 5)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[4].Value.ToString());
                 double uzun = (double)top * (double)sepet / 100;
-                if (i == 0) label33.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 1) label30.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 2) label28.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 3) label20.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 4) label12.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 5) label174.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
+                if (i == 0) label33.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 1) label30.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 2) label28.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 3) label20.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 4) label12.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 5) label174.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
             }
 
             for (int i = 0; i < 5; i++)
@@ -463,11 +462,11 @@ namespace ZalveRel
                 else if (i == 4)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[4].Value.ToString());
                 double uzun = (double)top * (double)sepet / 100;
-                if (i == 0) label98.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 1) label96.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 2) label94.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 3) label92.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 4) label90.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
+                if (i == 0) label98.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 1) label96.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 2) label94.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 3) label92.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 4) label90.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
             }
 
             for (int i = 0; i < 4; i++)
@@ -490,10 +489,10 @@ namespace ZalveRel
                 else if (i == 3)
                     sepet = Convert.ToInt32(dataGridView6.Rows[0].Cells[4].Value.ToString());
                 double uzun = (double)top * (double)sepet / 100;
-                if (i == 0) label139.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 1) label137.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 2) label135.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
-                if (i == 3) label133.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round((double)uzun, 5) + " m.";
+                if (i == 0) label139.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 1) label137.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 2) label135.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
+                if (i == 3) label133.Text = "Toplam " + top + " sıra. Gerekli Uzunluk = " + Math.Round(uzun, 5) + " m.";
             }
         }
     }
