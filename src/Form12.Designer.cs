@@ -11,7 +11,7 @@ namespace ZalveRel
         #region Değişkenler
         public string login;
         string donem, tarih, oneri_adi;
-        string ekseny, eksenx, sutun_no;
+        string ekstra_no, raf_no, sutun_no;
         #endregion
 
         #region Bileşenler

@@ -123,12 +123,11 @@ namespace ZalveRel
                     Lokasyon.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
                         donem, oneri_adi, "03H", "10", tut + 1, raf_10[i]);
 
-                    int b = hesaplama(7);
                     // Ekstra runs in reverse across the columns: tut 0 (Ekstra 1) goes to column 9
                     // and tut 7 (Ekstra 8) to column 2. dataGridView7_CellClick undoes this, with
                     // column 2 mapping back to Ekstra 8. Row i takes Raf raf_10[i], so row 0 is
                     // Raf "05" and row 4 is Raf "01".
-                    dataGridView7.Rows[i].Cells[9 - tut].Value = b;
+                    dataGridView7.Rows[i].Cells[9 - tut].Value = hesaplama(7);
                 }
             }
 
@@ -143,10 +142,9 @@ namespace ZalveRel
                     Lokasyon.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
                         donem, oneri_adi, "03H", "11", tut + 1, raf_11[i]);
 
-                    int b = hesaplama(7);
                     // Same reversed mapping for Sira 11: Ekstra 1 goes to column 9. Row 0 is Raf
                     // "03".
-                    dataGridView3.Rows[i].Cells[9 - tut].Value = b;
+                    dataGridView3.Rows[i].Cells[9 - tut].Value = hesaplama(7);
                 }
             }
 
@@ -160,10 +158,9 @@ namespace ZalveRel
                     Lokasyon.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
                         donem, oneri_adi, "03H", "12", tut + 1, raf_12[i]);
 
-                    int b = hesaplama(7);
                     // Sira 12 has 7 Ekstra positions, so column 8 holds Ekstra 1 and column 2
                     // holds Ekstra 7.
-                    dataGridView2.Rows[i].Cells[8 - tut].Value = b;
+                    dataGridView2.Rows[i].Cells[8 - tut].Value = hesaplama(7);
                 }
             }
 
@@ -178,9 +175,8 @@ namespace ZalveRel
                 Lokasyon.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}'",
                     donem, oneri_adi, "03H", "13", tut + 1);
 
-                int b = hesaplama(7);
                 // Column 7 holds Ekstra 1 and column 2 holds Ekstra 6.
-                dataGridView5.Rows[0].Cells[7 - tut].Value = b;
+                dataGridView5.Rows[0].Cells[7 - tut].Value = hesaplama(7);
             }
 
             dataGridView5.CurrentCell.Selected = false;
@@ -191,9 +187,8 @@ namespace ZalveRel
                 Lokasyon.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}'",
                     donem, oneri_adi, "03H", "14", tut + 1);
 
-                int b = hesaplama(7);
                 // Sira 14, 4 positions: column 5 holds Ekstra 1 and column 2 holds Ekstra 4.
-                dataGridView4.Rows[0].Cells[5 - tut].Value = b;
+                dataGridView4.Rows[0].Cells[5 - tut].Value = hesaplama(7);
             }
 
             dataGridView4.CurrentCell.Selected = false;
@@ -217,19 +212,19 @@ namespace ZalveRel
         /// </summary>
         private void Form12_Load(object sender, EventArgs e)
         {
-            this.oleDbLoglar.Fill((DataTable)this.lanritroDataSet1.T_Loglar);
+            this.oleDbLoglar.Fill(this.lanritroDataSet1.T_Loglar);
             this.oleDbFormlar.Fill(this.lanritroDataSet1.T_Formlar);
             this.oleDbOneri.Fill(this.lanritroDataSet1.T_Lokasyon);
             this.oleDbDonem.Fill(this.lanritroDataSet1.P_Donem);
 
-            this.oleDbYerlesim_10.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_10);
-            this.oleDbYerlesim_11.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_11);
-            this.oleDbYerlesim_12.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_12);
-            this.oleDbYerlesim_13.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_13);
-            this.oleDbYerlesim_14.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_14);
+            this.oleDbYerlesim_10.Fill(this.lanritroDataSet1.T_Yerlesim_10);
+            this.oleDbYerlesim_11.Fill(this.lanritroDataSet1.T_Yerlesim_11);
+            this.oleDbYerlesim_12.Fill(this.lanritroDataSet1.T_Yerlesim_12);
+            this.oleDbYerlesim_13.Fill(this.lanritroDataSet1.T_Yerlesim_13);
+            this.oleDbYerlesim_14.Fill(this.lanritroDataSet1.T_Yerlesim_14);
 
             //kullanım rakamları
-            this.oleDbLokasyon.Fill((DataTable)this.lanritroDataSet1.T_Yerlestir);
+            this.oleDbLokasyon.Fill(this.lanritroDataSet1.T_Yerlestir);
             this.oleDbGoster.Fill(this.lanritroDataSet1.T_Goster);
 
             donem = dataGridView1.Rows[0].Cells[0].Value.ToString();
@@ -351,14 +346,14 @@ namespace ZalveRel
 
             // Inverse of the layout in ambar: column 2 is Ekstra 8 and column 9 is Ekstra 1. The
             // values are unpadded to match the tut + 1 used when filling.
-            if (x == "2") ekseny = "8";
-            else if (x == "3") ekseny = "7";
-            else if (x == "4") ekseny = "6";
-            else if (x == "5") ekseny = "5";
-            else if (x == "6") ekseny = "4";
-            else if (x == "7") ekseny = "3";
-            else if (x == "8") ekseny = "2";
-            else if (x == "9") ekseny = "1";
+            if (x == "2") ekstra_no = "8";
+            else if (x == "3") ekstra_no = "7";
+            else if (x == "4") ekstra_no = "6";
+            else if (x == "5") ekstra_no = "5";
+            else if (x == "6") ekstra_no = "4";
+            else if (x == "7") ekstra_no = "3";
+            else if (x == "8") ekstra_no = "2";
+            else if (x == "9") ekstra_no = "1";
 
             // Two-digit form of the same position, used only in the label text, e.g. column 4
             // gives "06".
@@ -372,16 +367,16 @@ namespace ZalveRel
             else if (x == "9") sutun_no = "01";
 
             // Row to Raf, matching raf_10: row 0 is "05" and row 4 is "01".
-            if (y == "0") eksenx = "05";
-            else if (y == "1") eksenx = "04";
-            else if (y == "2") eksenx = "03";
-            else if (y == "3") eksenx = "02";
-            else if (y == "4") eksenx = "01";
+            if (y == "0") raf_no = "05";
+            else if (y == "1") raf_no = "04";
+            else if (y == "2") raf_no = "03";
+            else if (y == "3") raf_no = "02";
+            else if (y == "4") raf_no = "01";
 
            Goster.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
-                        donem, oneri_adi, "03H", "10", ekseny, eksenx);
+                        donem, oneri_adi, "03H", "10", ekstra_no, raf_no);
 
-           label3.Text = "03H Ambarı'nda 10." + sutun_no + "." + eksenx + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
+           label3.Text = "03H Ambarı'nda 10." + sutun_no + "." + raf_no + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
              // Records this grid as the one holding the selection, for the next click in any grid.
              sec = 7;
              detay();
@@ -400,14 +395,14 @@ namespace ZalveRel
             string x = "" + dataGridView3.CurrentCell.ColumnIndex;
             string y = "" + dataGridView3.CurrentCell.RowIndex;
 
-            if (x == "2") ekseny = "8";
-            else if (x == "3") ekseny = "7";
-            else if (x == "4") ekseny = "6";
-            else if (x == "5") ekseny = "5";
-            else if (x == "6") ekseny = "4";
-            else if (x == "7") ekseny = "3";
-            else if (x == "8") ekseny = "2";
-            else if (x == "9") ekseny = "1";
+            if (x == "2") ekstra_no = "8";
+            else if (x == "3") ekstra_no = "7";
+            else if (x == "4") ekstra_no = "6";
+            else if (x == "5") ekstra_no = "5";
+            else if (x == "6") ekstra_no = "4";
+            else if (x == "7") ekstra_no = "3";
+            else if (x == "8") ekstra_no = "2";
+            else if (x == "9") ekstra_no = "1";
 
             if (x == "2") sutun_no = "08";
             else if (x == "3") sutun_no = "07";
@@ -418,14 +413,14 @@ namespace ZalveRel
             else if (x == "8") sutun_no = "02";
             else if (x == "9") sutun_no = "01";
 
-            if (y == "0") eksenx = "03";
-            else if (y == "1") eksenx = "02";
-            else if (y == "2") eksenx = "01";
+            if (y == "0") raf_no = "03";
+            else if (y == "1") raf_no = "02";
+            else if (y == "2") raf_no = "01";
 
             Goster.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
-                        donem, oneri_adi, "03H", "11", ekseny, eksenx);
+                        donem, oneri_adi, "03H", "11", ekstra_no, raf_no);
 
-            label3.Text = "03H Ambarı'nda 11." + sutun_no + "." + eksenx + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
+            label3.Text = "03H Ambarı'nda 11." + sutun_no + "." + raf_no + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
              sec = 3;
              detay();
         }
@@ -443,13 +438,13 @@ namespace ZalveRel
             string x = "" + dataGridView2.CurrentCell.ColumnIndex;
             string y = "" + dataGridView2.CurrentCell.RowIndex;
 
-            if (x == "2") ekseny = "7";
-            else if (x == "3") ekseny = "6";
-            else if (x == "4") ekseny = "5";
-            else if (x == "5") ekseny = "4";
-            else if (x == "6") ekseny = "3";
-            else if (x == "7") ekseny = "2";
-            else if (x == "8") ekseny = "1";
+            if (x == "2") ekstra_no = "7";
+            else if (x == "3") ekstra_no = "6";
+            else if (x == "4") ekstra_no = "5";
+            else if (x == "5") ekstra_no = "4";
+            else if (x == "6") ekstra_no = "3";
+            else if (x == "7") ekstra_no = "2";
+            else if (x == "8") ekstra_no = "1";
 
             if (x == "2") sutun_no = "07";
             else if (x == "3") sutun_no = "06";
@@ -459,19 +454,19 @@ namespace ZalveRel
             else if (x == "7") sutun_no = "02";
             else if (x == "8") sutun_no = "01";
 
-            if (y == "0") eksenx = "02";
-            else if (y == "1") eksenx = "01";
+            if (y == "0") raf_no = "02";
+            else if (y == "1") raf_no = "01";
 
             Goster.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}' AND Raf = '{5}'",
-                        donem, oneri_adi, "03H", "12", ekseny, eksenx);
+                        donem, oneri_adi, "03H", "12", ekstra_no, raf_no);
 
-            label3.Text = "03H Ambarı'nda 12." + sutun_no + "." + eksenx + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
+            label3.Text = "03H Ambarı'nda 12." + sutun_no + "." + raf_no + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
              sec = 2;
              detay();
         }
 
         /// <summary>
-        /// Sira 13 has a single Raf level. eksenx is fixed to "01" for the label only, and the
+        /// Sira 13 has a single Raf level. raf_no is fixed to "01" for the label only, and the
         /// filter leaves Raf out, matching how ambar summed this row.
         /// </summary>
         private void dataGridView5_CellClick(object sender, DataGridViewCellEventArgs e)
@@ -484,12 +479,12 @@ namespace ZalveRel
             string x = "" + dataGridView5.CurrentCell.ColumnIndex;
             string y = "" + dataGridView5.CurrentCell.RowIndex;
 
-            if (x == "2") ekseny = "6";
-            else if (x == "3") ekseny = "5";
-            else if (x == "4") ekseny = "4";
-            else if (x == "5") ekseny = "3";
-            else if (x == "6") ekseny = "2";
-            else if (x == "7") ekseny = "1";
+            if (x == "2") ekstra_no = "6";
+            else if (x == "3") ekstra_no = "5";
+            else if (x == "4") ekstra_no = "4";
+            else if (x == "5") ekstra_no = "3";
+            else if (x == "6") ekstra_no = "2";
+            else if (x == "7") ekstra_no = "1";
 
             if (x == "2") sutun_no = "06";
             else if (x == "3") sutun_no = "05";
@@ -498,12 +493,12 @@ namespace ZalveRel
             else if (x == "6") sutun_no = "02";
             else if (x == "7") sutun_no = "01";
 
-            eksenx = "01";
+            raf_no = "01";
 
             Goster.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}'",
-                        donem, oneri_adi, "03H", "13", ekseny);
+                        donem, oneri_adi, "03H", "13", ekstra_no);
 
-            label3.Text = "03H Ambarı'nda 13." + sutun_no + "." + eksenx + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
+            label3.Text = "03H Ambarı'nda 13." + sutun_no + "." + raf_no + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
              sec = 5;
              detay();
         }
@@ -522,22 +517,22 @@ namespace ZalveRel
             string x = "" + dataGridView4.CurrentCell.ColumnIndex;
             string y = "" + dataGridView4.CurrentCell.RowIndex;
 
-            if (x == "2") ekseny = "4";
-            else if (x == "3") ekseny = "3";
-            else if (x == "4") ekseny = "2";
-            else if (x == "5") ekseny = "1";
+            if (x == "2") ekstra_no = "4";
+            else if (x == "3") ekstra_no = "3";
+            else if (x == "4") ekstra_no = "2";
+            else if (x == "5") ekstra_no = "1";
 
             if (x == "2") sutun_no = "04";
             else if (x == "3") sutun_no = "03";
             else if (x == "4") sutun_no = "02";
             else if (x == "5") sutun_no = "01";
 
-            eksenx = "01";
+            raf_no = "01";
 
             Goster.Filter = string.Format("Donem = '{0}' AND Lokasyon = '{1}' AND Ambar = '{2}' AND Sira = '{3}' AND Ekstra = '{4}'",
-                        donem, oneri_adi, "03H", "14", ekseny);
+                        donem, oneri_adi, "03H", "14", ekstra_no);
 
-            label3.Text = "03H Ambarı'nda 14." + sutun_no + "." + eksenx + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
+            label3.Text = "03H Ambarı'nda 14." + sutun_no + "." + raf_no + " lokasyonunda yeralan alan malzemeler ve kullanım rakamları";
 
              sec = 4;
              detay();
@@ -572,15 +567,15 @@ namespace ZalveRel
             // Rows just inserted keep their temporary IDs. Reloading gives them the
             // database's, so the next save can update them.
             this.lanritroDataSet1.T_Yerlesim_10.Clear();
-            this.oleDbYerlesim_10.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_10);
+            this.oleDbYerlesim_10.Fill(this.lanritroDataSet1.T_Yerlesim_10);
             this.lanritroDataSet1.T_Yerlesim_11.Clear();
-            this.oleDbYerlesim_11.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_11);
+            this.oleDbYerlesim_11.Fill(this.lanritroDataSet1.T_Yerlesim_11);
             this.lanritroDataSet1.T_Yerlesim_12.Clear();
-            this.oleDbYerlesim_12.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_12);
+            this.oleDbYerlesim_12.Fill(this.lanritroDataSet1.T_Yerlesim_12);
             this.lanritroDataSet1.T_Yerlesim_13.Clear();
-            this.oleDbYerlesim_13.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_13);
+            this.oleDbYerlesim_13.Fill(this.lanritroDataSet1.T_Yerlesim_13);
             this.lanritroDataSet1.T_Yerlesim_14.Clear();
-            this.oleDbYerlesim_14.Fill((DataTable)this.lanritroDataSet1.T_Yerlesim_14);
+            this.oleDbYerlesim_14.Fill(this.lanritroDataSet1.T_Yerlesim_14);
 
             // log tamamla
             dataGridView6.Rows[0].Cells[3].Value = System.DateTime.Now.ToString();
