@@ -179,7 +179,7 @@ namespace ZalveRel
                 // of dataGridView9. For example, 4 + 6 / 2 = 7, and 7 / 3 = 2.33 gives 3.
                 if (l == 0) //küçük toplama
                 {
-                    deger = Convert.ToDouble(dataGridView4.Rows[i].Cells[2].Value.ToString()) + (Convert.ToDouble(dataGridView4.Rows[i].Cells[3].Value.ToString())) / 2;
+                    deger = Convert.ToDouble(dataGridView4.Rows[i].Cells[2].Value.ToString()) + Convert.ToDouble(dataGridView4.Rows[i].Cells[3].Value.ToString()) / 2;
                     // Column 3 of dataGridView11 keeps the plain sum without halving, so 4 + 6 =
                     // 10.
                     dataGridView11.Rows[i].Cells[3].Value = Convert.ToDouble(dataGridView4.Rows[i].Cells[2].Value.ToString()) + Convert.ToDouble(dataGridView4.Rows[i].Cells[3].Value.ToString());
