@@ -52,10 +52,10 @@ namespace ZalveRel {
             private global::System.Data.DataColumn columnY34;
             private global::System.Data.DataColumn columnY35;
 
-            private P_ZamanlarRowChangeEventHandler j;
-            private P_ZamanlarRowChangeEventHandler k;
-            private P_ZamanlarRowChangeEventHandler l;
-            private P_ZamanlarRowChangeEventHandler m;
+            private P_ZamanlarRowChangeEventHandler rowChanging;
+            private P_ZamanlarRowChangeEventHandler rowChanged;
+            private P_ZamanlarRowChangeEventHandler rowDeleting;
+            private P_ZamanlarRowChangeEventHandler rowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public P_ZamanlarDataTable() {
@@ -364,44 +364,44 @@ namespace ZalveRel {
             public event P_ZamanlarRowChangeEventHandler P_ZamanlarRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.j += value;
+                    this.rowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.j -= value;
+                    this.rowChanging -= value;
                 }
             }
             
             public event P_ZamanlarRowChangeEventHandler P_ZamanlarRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.k += value;
+                    this.rowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.k -= value;
+                    this.rowChanged -= value;
                 }
             }
             
             public event P_ZamanlarRowChangeEventHandler P_ZamanlarRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.l += value;
+                    this.rowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.l -= value;
+                    this.rowDeleting -= value;
                 }
             }
 
             public event P_ZamanlarRowChangeEventHandler P_ZamanlarRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.m += value;
+                    this.rowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.m -= value;
+                    this.rowDeleted -= value;
                 }
             }
 
@@ -622,32 +622,32 @@ namespace ZalveRel {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.k != null)) {
-                    this.k(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
+                if ((this.rowChanged != null)) {
+                    this.rowChanged(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.j != null)) {
-                    this.j(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
+                if ((this.rowChanging != null)) {
+                    this.rowChanging(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.m != null)) {
-                    this.m(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
+                if ((this.rowDeleted != null)) {
+                    this.rowDeleted(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.l != null)) {
-                    this.l(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
+                if ((this.rowDeleting != null)) {
+                    this.rowDeleting(this, new P_ZamanlarRowChangeEvent(((P_ZamanlarRow)(e.Row)), e.Action));
                 }
             }
             

@@ -16,7 +16,7 @@ namespace ZalveRel
     {
 
         /// <summary>
-        ///Represends the strongly named DataTable class.
+        ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
