@@ -248,14 +248,14 @@ namespace ZalveRel
             // keep plain integer text.
             int ktop = Convert.ToInt32(label7.Text) + Convert.ToInt32(label8.Text) + Convert.ToInt32(label9.Text) + Convert.ToInt32(label10.Text) + Convert.ToInt32(label3.Text) + Convert.ToInt32(label5.Text) + Convert.ToInt32(label153.Text);
             int atop = Convert.ToInt32(label14.Text) + Convert.ToInt32(label15.Text) + Convert.ToInt32(label16.Text) + Convert.ToInt32(label17.Text) + Convert.ToInt32(label1.Text) + Convert.ToInt32(label4.Text) + Convert.ToInt32(label155.Text);
-            // The loss share is ktop / (ktop + atop) * 100, rounded to 2 places. For example ktop
+            // The usage share is ktop / (ktop + atop) * 100, rounded to 2 places. For example ktop
             // 20 and atop 80 give "% 20". If both totals are 0, the division is 0.0/0.0 and the
             // label shows NaN instead of throwing.
-            double kayiporan = ((double)ktop / (double)(ktop + atop)) * 100;
+            double kullanimorani = ((double)ktop / (double)(ktop + atop)) * 100;
             
             label60.Text = Convert.ToString(ktop);
             label62.Text = Convert.ToString(atop);
-            label64.Text = "% " + Convert.ToString(Math.Round(kayiporan, 2));
+            label64.Text = "% " + Convert.ToString(Math.Round(kullanimorani, 2));
 
         }
         private void alternatif2()
@@ -293,11 +293,11 @@ namespace ZalveRel
             int atop = Convert.ToInt32(label81.Text) + Convert.ToInt32(label83.Text) + Convert.ToInt32(label87.Text) + Convert.ToInt32(label71.Text) + Convert.ToInt32(label75.Text) + Convert.ToInt32(label165.Text);
             // This is the same formula with the roles swapped, atop / (atop + ktop) * 100. It is
             // also NaN when both are 0.
-            double kayiporan = ((double)atop / (double)(atop + ktop)) * 100;
+            double kullanimorani = ((double)atop / (double)(atop + ktop)) * 100;
 
             label48.Text = Convert.ToString(atop);
             label39.Text = Convert.ToString(ktop);
-            label36.Text = "% " + Convert.ToString(Math.Round(kayiporan, 2));
+            label36.Text = "% " + Convert.ToString(Math.Round(kullanimorani, 2));
         }
         private void alternatif3()
         {
@@ -327,11 +327,11 @@ namespace ZalveRel
             // is the numerator.
             int ktop = Convert.ToInt32(label113.Text) + Convert.ToInt32(label115.Text) + Convert.ToInt32(label117.Text) + Convert.ToInt32(label119.Text) + Convert.ToInt32(label110.Text);
             int atop = Convert.ToInt32(label122.Text) + Convert.ToInt32(label124.Text) + Convert.ToInt32(label126.Text) + Convert.ToInt32(label128.Text) + Convert.ToInt32(label112.Text);
-            double kayiporan = ((double)atop / (double)(atop + ktop)) * 100;
+            double kullanimorani = ((double)atop / (double)(atop + ktop)) * 100;
 
             label105.Text = Convert.ToString(atop);
             label103.Text = Convert.ToString(ktop);
-            label101.Text = "% " + Convert.ToString(Math.Round(kayiporan, 2));
+            label101.Text = "% " + Convert.ToString(Math.Round(kullanimorani, 2));
         }
         private void alternatif4()
         {
@@ -354,11 +354,11 @@ namespace ZalveRel
             // as in alternatif1.
             int ktop = Convert.ToInt32(label163.Text) + Convert.ToInt32(label167.Text) + Convert.ToInt32(label169.Text) + Convert.ToInt32(label157.Text);
             int atop = Convert.ToInt32(label154.Text) + Convert.ToInt32(label158.Text) + Convert.ToInt32(label160.Text) + Convert.ToInt32(label149.Text);
-            double kayiporan = ((double)ktop / (double)(ktop + atop)) * 100;
+            double kullanimorani = ((double)ktop / (double)(ktop + atop)) * 100;
 
             label146.Text = Convert.ToString(ktop);
             label144.Text = Convert.ToString(atop);
-            label142.Text = "% " + Convert.ToString(Math.Round(kayiporan, 2));           
+            label142.Text = "% " + Convert.ToString(Math.Round(kullanimorani, 2));           
         }
         /// <summary>
         /// For every category of each alternative, this shows the row count top and the length top
